@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace WorldSaveTool
+{
+    public partial class AuthorDBDialog : Form
+    {
+        public AuthorDBDialog()
+        {
+            InitializeComponent();
+            LoadList();
+        }
+
+        public void LoadList()
+        {
+            foreach (KeyValuePair<ulong, string> entry in Program.AuthorDB.Authors)
+            {
+                dgvAuthors.Rows.Add(new object[]
+                {
+                    entry.Key, entry.Value
+                });
+            }
+        }
+
+        /// <summary>
+        /// The author table is cleared and then rebuilt from the grid rows. Non-numeric text in the
+        /// first column makes Convert.ToUInt64 throw after the clear.
+        /// </summary>
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            Program.AuthorDB.Authors.Clear();
+            foreach (DataGridViewRow row in dgvAuthors.Rows)
+            {
+                // This skips rows whose ID is empty or 0. That includes the blank new-row
+                // placeholder, because a null cell converts to 0.
+                if (Convert.ToUInt64(row.Cells[0].Value) != 0)
+                {
+                    ulong steamID = Convert.ToUInt64(row.Cells[0].Value);
+                    string authorName = Convert.ToString(row.Cells[1].Value);
+                    Program.AuthorDB.Authors.Add(steamID, authorName);
+                }
+            }
+
+            this.Close();
+        }
+
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,214 @@
+namespace WorldSaveTool
+{
+    partial class ImportFPRAppearanceDialog
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImportFPRAppearanceDialog));
+            this.gbImportInformation = new System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.textBoxBio = new System.Windows.Forms.TextBox();
+            this.labelEDMK = new System.Windows.Forms.Label();
+            this.labelEditMaker = new System.Windows.Forms.Label();
+            this.labelWresName = new System.Windows.Forms.Label();
+            this.labelWrestlerDisplayName = new System.Windows.Forms.Label();
+            this.labelNOTE = new System.Windows.Forms.Label();
+            this.textBoxNotes = new System.Windows.Forms.TextBox();
+            this.labelBiography = new System.Windows.Forms.Label();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.labelImportFile = new System.Windows.Forms.Label();
+            this.textBoxImportPath = new System.Windows.Forms.TextBox();
+            this.buttonImport = new System.Windows.Forms.Button();
+            this.buttonCancel = new System.Windows.Forms.Button();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.labelTargetSlot = new System.Windows.Forms.Label();
+            this.cbTargetCostumeSlot = new System.Windows.Forms.ComboBox();
+            this.gbImportInformation.SuspendLayout();
+            this.tableLayoutPanel2.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.tableLayoutPanel3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gbImportInformation
+            // 
+            resources.ApplyResources(this.gbImportInformation, "gbImportInformation");
+            this.gbImportInformation.Controls.Add(this.tableLayoutPanel2);
+            this.gbImportInformation.Name = "gbImportInformation";
+            this.gbImportInformation.TabStop = false;
+            // 
+            // tableLayoutPanel2
+            // 
+            resources.ApplyResources(this.tableLayoutPanel2, "tableLayoutPanel2");
+            this.tableLayoutPanel2.Controls.Add(this.textBoxBio, 1, 2);
+            this.tableLayoutPanel2.Controls.Add(this.labelEDMK, 0, 1);
+            this.tableLayoutPanel2.Controls.Add(this.labelEditMaker, 1, 1);
+            this.tableLayoutPanel2.Controls.Add(this.labelWresName, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.labelWrestlerDisplayName, 1, 0);
+            this.tableLayoutPanel2.Controls.Add(this.labelNOTE, 0, 3);
+            this.tableLayoutPanel2.Controls.Add(this.textBoxNotes, 1, 3);
+            this.tableLayoutPanel2.Controls.Add(this.labelBiography, 0, 2);
+            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            // 
+            // textBoxBio
+            // 
+            resources.ApplyResources(this.textBoxBio, "textBoxBio");
+            this.textBoxBio.Name = "textBoxBio";
+            this.textBoxBio.ReadOnly = true;
+            // 
+            // labelEDMK
+            // 
+            resources.ApplyResources(this.labelEDMK, "labelEDMK");
+            this.labelEDMK.Name = "labelEDMK";
+            // 
+            // labelEditMaker
+            // 
+            resources.ApplyResources(this.labelEditMaker, "labelEditMaker");
+            this.labelEditMaker.Name = "labelEditMaker";
+            // 
+            // labelWresName
+            // 
+            resources.ApplyResources(this.labelWresName, "labelWresName");
+            this.labelWresName.Name = "labelWresName";
+            // 
+            // labelWrestlerDisplayName
+            // 
+            resources.ApplyResources(this.labelWrestlerDisplayName, "labelWrestlerDisplayName");
+            this.labelWrestlerDisplayName.Name = "labelWrestlerDisplayName";
+            // 
+            // labelNOTE
+            // 
+            resources.ApplyResources(this.labelNOTE, "labelNOTE");
+            this.labelNOTE.Name = "labelNOTE";
+            // 
+            // textBoxNotes
+            // 
+            resources.ApplyResources(this.textBoxNotes, "textBoxNotes");
+            this.textBoxNotes.Name = "textBoxNotes";
+            this.textBoxNotes.ReadOnly = true;
+            // 
+            // labelBiography
+            // 
+            resources.ApplyResources(this.labelBiography, "labelBiography");
+            this.labelBiography.Name = "labelBiography";
+            // 
+            // tableLayoutPanel1
+            // 
+            resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
+            this.tableLayoutPanel1.Controls.Add(this.labelImportFile, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.textBoxImportPath, 1, 0);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            // 
+            // labelImportFile
+            // 
+            resources.ApplyResources(this.labelImportFile, "labelImportFile");
+            this.labelImportFile.Name = "labelImportFile";
+            // 
+            // textBoxImportPath
+            // 
+            resources.ApplyResources(this.textBoxImportPath, "textBoxImportPath");
+            this.textBoxImportPath.Name = "textBoxImportPath";
+            this.textBoxImportPath.ReadOnly = true;
+            // 
+            // buttonImport
+            // 
+            resources.ApplyResources(this.buttonImport, "buttonImport");
+            this.buttonImport.Name = "buttonImport";
+            this.buttonImport.UseVisualStyleBackColor = true;
+            this.buttonImport.Click += new System.EventHandler(this.buttonImport_Click);
+            // 
+            // buttonCancel
+            // 
+            resources.ApplyResources(this.buttonCancel, "buttonCancel");
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
+            // 
+            // tableLayoutPanel3
+            // 
+            resources.ApplyResources(this.tableLayoutPanel3, "tableLayoutPanel3");
+            this.tableLayoutPanel3.Controls.Add(this.labelTargetSlot, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.cbTargetCostumeSlot, 1, 0);
+            this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            // 
+            // labelTargetSlot
+            // 
+            resources.ApplyResources(this.labelTargetSlot, "labelTargetSlot");
+            this.labelTargetSlot.Name = "labelTargetSlot";
+            // 
+            // cbTargetCostumeSlot
+            // 
+            resources.ApplyResources(this.cbTargetCostumeSlot, "cbTargetCostumeSlot");
+            this.cbTargetCostumeSlot.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTargetCostumeSlot.FormattingEnabled = true;
+            this.cbTargetCostumeSlot.Name = "cbTargetCostumeSlot";
+            // 
+            // ImportFPRAppearanceDialog
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tableLayoutPanel3);
+            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.buttonImport);
+            this.Controls.Add(this.gbImportInformation);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ImportFPRAppearanceDialog";
+            this.gbImportInformation.ResumeLayout(false);
+            this.tableLayoutPanel2.ResumeLayout(false);
+            this.tableLayoutPanel2.PerformLayout();
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.tableLayoutPanel3.ResumeLayout(false);
+            this.tableLayoutPanel3.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox gbImportInformation;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private System.Windows.Forms.TextBox textBoxBio;
+        private System.Windows.Forms.Label labelEDMK;
+        private System.Windows.Forms.Label labelEditMaker;
+        private System.Windows.Forms.Label labelWresName;
+        private System.Windows.Forms.Label labelWrestlerDisplayName;
+        private System.Windows.Forms.Label labelNOTE;
+        private System.Windows.Forms.TextBox textBoxNotes;
+        private System.Windows.Forms.Label labelBiography;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Label labelImportFile;
+        private System.Windows.Forms.TextBox textBoxImportPath;
+        private System.Windows.Forms.Button buttonImport;
+        private System.Windows.Forms.Button buttonCancel;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private System.Windows.Forms.Label labelTargetSlot;
+        private System.Windows.Forms.ComboBox cbTargetCostumeSlot;
+    }
+}

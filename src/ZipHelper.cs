@@ -1,0 +1,38 @@
+using System.IO;
+using Ionic.Zip;
+using ICSharpCode.SharpZipLib;
+using ICSharpCode.SharpZipLib.GZip;
+
+namespace WorldSaveTool
+{
+    public static class ZipHelper
+    {
+        /// <summary>
+        /// Extracts every entry in the archive, one after another, into one buffer.
+        /// </summary>
+        public static byte[] DecompressBytes(byte[] inData)
+        {
+            System.IO.MemoryStream gz = new System.IO.MemoryStream(inData);
+            System.IO.MemoryStream ret = new System.IO.MemoryStream();
+
+            foreach (ZipEntry e in ZipFile.Read(gz))
+            {
+                e.Extract(ret);
+            }
+            // GetBuffer returns the whole internal buffer, which can be longer than the data
+            // written, so the tail may hold padding zeros.
+            return ret.GetBuffer();
+        }
+
+        public static byte[] DecompressStream(MemoryStream ms)
+        {
+            System.IO.MemoryStream ret = new System.IO.MemoryStream();
+
+            foreach (ZipEntry e in ZipFile.Read(ms))
+            {
+                e.Extract(ret);
+            }
+            return ret.GetBuffer();
+        }
+    }
+}
