@@ -1904,6 +1904,7 @@ namespace WorldSaveTool
             resources.ApplyResources(this.checkBoxValidCostume, "checkBoxValidCostume");
             this.checkBoxValidCostume.Name = "checkBoxValidCostume";
             this.checkBoxValidCostume.UseVisualStyleBackColor = true;
+            this.checkBoxValidCostume.Click += new System.EventHandler(this.checkBoxValidCostume_Click);
             // 
             // buttonOK
             // 

@@ -257,12 +257,21 @@ namespace WorldSaveTool
         }
 
         /// <summary>
+        /// Mark the selected costume used or unused.
+        /// </summary>
+        private void checkBoxValidCostume_Click(object sender, EventArgs e)
+        {
+            WorkingAppearance.Costumes[comboBoxCostumeNumber.SelectedIndex].IsValid = checkBoxValidCostume.Checked;
+        }
+
+        /// <summary>
         /// Unify handling of color events.
         /// </summary>
         private void HandleColorEvent(Object sender, CostumeLayerPanelColorEventArgs e)
         {
-            // Writes into whichever costume is selected when the event arrives.
-            WorkingAppearance.Costumes[comboBoxCostumeNumber.SelectedIndex].Colors[e.BodyPart, e.LayerNumber] = e.Color;
+            // Writes into whichever costume is selected when the event arrives. e.Color is the
+            // panel's own colour object, so a copy is stored.
+            WorkingAppearance.Costumes[comboBoxCostumeNumber.SelectedIndex].Colors[e.BodyPart, e.LayerNumber].DeepCopy(e.Color);
 
             // The colour is stored even when the sender is not a CostumeLayerPanel; only the
             // tooltip update needs the panel.
@@ -327,9 +336,10 @@ namespace WorldSaveTool
 
                 if (clp != null)
                 {
-                    // Overwrites the existing colour object in place; the swatch and tooltip are
-                    // refreshed by hand because no colour event is raised.
+                    // Overwrites the existing colour object in place; the panel's colour, swatch and
+                    // tooltip are refreshed by hand because no colour event is raised.
                     WorkingAppearance.Costumes[comboBoxCostumeNumber.SelectedIndex].Colors[clp.BodyPartNumber, clp.LayerNumber].DeepCopy(Program.ClipboardColor);
+                    clp.PartColor = Program.ClipboardColor;
                     UpdateColorPanel(p, Program.ClipboardColor);
                 }
             }

@@ -39,7 +39,7 @@ namespace WorldSaveTool
                 {
                     ulong steamID = Convert.ToUInt64(row.Cells[0].Value);
                     string authorName = Convert.ToString(row.Cells[1].Value);
-                    Program.AuthorDB.Authors.Add(steamID, authorName);
+                    Program.AuthorDB.Authors[steamID] = authorName;
                 }
             }
 

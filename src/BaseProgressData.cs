@@ -48,7 +48,7 @@ namespace WorldSaveTool
         public void LoadFromFile(string path)
         {
             // Prepare to read the data.
-            BinaryReader file = new BinaryReader(new FileStream(path, FileMode.Open));
+            BinaryReader file = new BinaryReader(new FileStream(path, FileMode.Open, FileAccess.Read));
 
             // Check league/tourney objects for initialization.
             if (!CurTournament.InitializedFlag)

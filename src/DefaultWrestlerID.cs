@@ -1,5 +1,18 @@
+using System.Collections.Generic;
+
 namespace WorldSaveTool {
-    public class DefaultWrestlerID {
+    public class DefaultWrestlerData {
+        /// <summary>
+        /// Edit-point total of each built-in wrestler named by GetName, for the display-order sorts.
+        /// The files hold no edit points for built-in wrestlers, so every value is 0.
+        /// </summary>
+        public static Dictionary<int, int> EditPoints = new Dictionary<int, int> {
+            { 0, 0 }, { 1, 0 }, { 2, 0 }, { 3, 0 }, { 4, 0 }, { 5, 0 }, { 6, 0 }, { 7, 0 }, { 8, 0 }, { 9, 0 },
+            { 10, 0 }, { 11, 0 }, { 12, 0 }, { 13, 0 }, { 14, 0 }, { 15, 0 }, { 16, 0 }, { 17, 0 }, { 18, 0 }, { 19, 0 },
+            { 20, 0 }, { 21, 0 }, { 22, 0 }, { 23, 0 }, { 24, 0 }, { 25, 0 }, { 26, 0 }, { 27, 0 }, { 28, 0 }, { 29, 0 },
+            { 30, 0 }
+        };
+
         /// <summary>
         /// Maps a built-in wrestler number to its display name. Every input returns a string, never
         /// null, so callers can show the result directly.

@@ -627,21 +627,18 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.textBoxCustomTex1, "textBoxCustomTex1");
             this.textBoxCustomTex1.Name = "textBoxCustomTex1";
-            this.textBoxCustomTex1.ReadOnly = true;
             this.textBoxCustomTex1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxCustomTex1_KeyUp);
             // 
             // textBoxCustomTex2
             // 
             resources.ApplyResources(this.textBoxCustomTex2, "textBoxCustomTex2");
             this.textBoxCustomTex2.Name = "textBoxCustomTex2";
-            this.textBoxCustomTex2.ReadOnly = true;
             this.textBoxCustomTex2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxCustomTex2_KeyUp);
             // 
             // textBoxCustomTex3
             // 
             resources.ApplyResources(this.textBoxCustomTex3, "textBoxCustomTex3");
             this.textBoxCustomTex3.Name = "textBoxCustomTex3";
-            this.textBoxCustomTex3.ReadOnly = true;
             this.textBoxCustomTex3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxCustomTex3_KeyUp);
             // 
             // labelCustomTex1
@@ -668,14 +665,12 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.textBoxCustomTex4, "textBoxCustomTex4");
             this.textBoxCustomTex4.Name = "textBoxCustomTex4";
-            this.textBoxCustomTex4.ReadOnly = true;
             this.textBoxCustomTex4.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxCustomTex4_KeyUp);
             // 
             // textBoxCustomTex5
             // 
             resources.ApplyResources(this.textBoxCustomTex5, "textBoxCustomTex5");
             this.textBoxCustomTex5.Name = "textBoxCustomTex5";
-            this.textBoxCustomTex5.ReadOnly = true;
             this.textBoxCustomTex5.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBoxCustomTex5_KeyUp);
             // 
             // EditRingDialog

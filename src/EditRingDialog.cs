@@ -42,6 +42,8 @@ namespace WorldSaveTool
             
             if (dataVer < 1)
                 gbTextures.Visible = false;
+            labelCustomTex4.Visible = textBoxCustomTex4.Visible = dataVer >= 2;
+            labelCustomTex5.Visible = textBoxCustomTex5.Visible = dataVer >= 2;
 
             // Associated Control List.
             IndexToPanel.Add(this.panelMainMatColor);

@@ -489,14 +489,6 @@ namespace WorldSaveTool
         RingCraft,
     }
 
-    public enum WorkshopVisibility
-    {
-        None,
-        Public,
-        FriendsOnly,
-        Hidden,
-    }
-
     public enum WorkshopTagType
     {
         Style,
@@ -506,69 +498,11 @@ namespace WorldSaveTool
         Gender,
     }
 
-    public enum WorkshopTagStyle
-    {
-        None,
-        ProWrestling,
-        Cement,
-    }
-
-    public enum WorkshopTagCategory
-    {
-        None,
-        ProWrestler,
-        MMAFighter,
-    }
-
-    public enum WorkshopTagArea
-    {
-        None,
-        USA,
-        Japan,
-        Mexico,
-        Other_Country,
-        Aerial,
-    }
-
     public enum WorkshopTagWeightClass
     {
         None,
         Heavy,
         Junior,
-    }
-
-    public enum WorkshopTagGender
-    {
-        /// <summary>
-        /// None takes 0, so each gender is one higher than its WrestlerSexEnum counterpart.
-        /// </summary>
-        None,
-        Male,
-        Female,
-        Male_Unknown,
-        Female_Unknown,
-    }
-
-    public enum WorkshopCharaCraftType
-    {
-        None,
-        Parts_Face,
-        Parts_Chest,
-        Parts_Waist,
-        Parts_UpperArm,
-        Parts_Forearm,
-        Parts_Hand,
-        Parts_Thigh,
-        Parts_Shin,
-        Parts_Foot,
-    }
-    public enum WorkshopTagRingItemType
-    {
-        None,
-        RingMat,
-        Apron,
-        CornerMat,
-        Post,
     }
 
     public enum CustomTextureType

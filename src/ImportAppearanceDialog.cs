@@ -132,7 +132,7 @@ namespace WorldSaveTool
         private void SetupValues()
         {
             // Any other export type leaves the notes box with its designer text.
-            if (AppearanceExportToImport.ExportType == AppearanceExportTypes.App)
+            if (AppearanceExportToImport.ExportType == AppearanceExportTypes.FPWST)
             {
                 textBoxImportNotes.Text = AppearanceExportToImport.Notes;
             }
@@ -258,9 +258,9 @@ namespace WorldSaveTool
                 // Marking the slot valid is what the shift step later compares against the
                 // original slot's validity.
                 ImportedAppearance.Costumes[slot1_origIndex].IsValid = true;
-                // All five part scales come along whenever the costume is checked, even if none of
+                // All nine part scales come along whenever the costume is checked, even if none of
                 // its part boxes are checked.
-                for(int a = 0; a < 5; a++)
+                for(int a = 0; a < 9; a++)
                 {
                     ImportedAppearance.Costumes[slot1_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[0].PartsScale[a];
                 }
@@ -291,7 +291,7 @@ namespace WorldSaveTool
             if (cbCostume2.Enabled && cbCostume2.Checked)
             {
                 ImportedAppearance.Costumes[slot2_origIndex].IsValid = true;
-                for (int a = 0; a < 5; a++)
+                for (int a = 0; a < 9; a++)
                 {
                     ImportedAppearance.Costumes[slot2_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[1].PartsScale[a];
                 }
@@ -318,7 +318,7 @@ namespace WorldSaveTool
             if (cbCostume3.Enabled && cbCostume3.Checked)
             {
                 ImportedAppearance.Costumes[slot3_origIndex].IsValid = true;
-                for (int a = 0; a < 5; a++)
+                for (int a = 0; a < 9; a++)
                 {
                     ImportedAppearance.Costumes[slot3_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[2].PartsScale[a];
                 }
@@ -346,7 +346,7 @@ namespace WorldSaveTool
             if (cbCostume4.Enabled && cbCostume4.Checked)
             {
                 ImportedAppearance.Costumes[slot4_origIndex].IsValid = true;
-                for (int a = 0; a < 5; a++)
+                for (int a = 0; a < 9; a++)
                 {
                     ImportedAppearance.Costumes[slot4_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[3].PartsScale[a];
                 }

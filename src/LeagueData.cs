@@ -81,7 +81,7 @@ namespace WorldSaveTool
         public void EraseGroup(int block, int slot, bool finalLeague = false)
         {
             // Lazily sets the league up on first use, so the outer arrays exist before indexing.
-            if (!InitializedFlag)
+            if (RegisterData == null)
             {
                 Initialize();
             }
@@ -134,11 +134,11 @@ namespace WorldSaveTool
                 RegisterData[blockNum] = new TournamentRegisterData[bufferSize];
             }
 
-            // Only block 0 of the main league is filled with entries here. Blocks 1 to 3 keep null
-            // entries, and FindWrestler reads entries in every block below BlockNum.
+            // All four blocks of the main league get fresh entries, since the loader and
+            // FindWrestler read entries in every block below BlockNum.
             for (int slot = 0; slot < bufferSize; slot++)
             {
-                EraseGroup(0, slot);
+                EraseGroup(0, slot); EraseGroup(1, slot); EraseGroup(2, slot); EraseGroup(3, slot);
             }
 
             for (blockNum = 0; blockNum < 4; blockNum++)
@@ -162,7 +162,7 @@ namespace WorldSaveTool
                 FinalLeague_RegisterData[blockNum] = new TournamentRegisterData[bufferSize];
             }
 
-            // Unlike the main league, all four final-league blocks get fresh entries.
+            // As in the main league, all four final-league blocks get fresh entries.
             for (int slot = 0; slot < bufferSize; slot++)
             {
                 EraseGroup(0, slot, true);

@@ -99,8 +99,8 @@ namespace WorldSaveTool
 
             this.cbParticipantSlot.Items.Clear();
             this.cbParticipantSlot.BeginUpdate();
-            // Only slots with UseFlag set are listed, and the block must have at least one, or
-            // setting SelectedIndex to 0 throws.
+            // Only slots with UseFlag set are listed; a block with none (no league run) selects
+            // nothing.
             for (int slot = 0; slot < Program.CurrentProgressData.CurLeague.RegisterData[this.cbParticipantBlock.SelectedIndex].Length; slot++)
             {
                 if (Program.CurrentProgressData.CurLeague.RegisterData[this.cbParticipantBlock.SelectedIndex][slot].UseFlag)
@@ -114,7 +114,8 @@ namespace WorldSaveTool
             this.cbParticipantSlot.EndUpdate();
 
             // Set default
-            this.cbParticipantSlot.SelectedIndex = 0;
+            if (this.cbParticipantSlot.Items.Count > 0)
+                this.cbParticipantSlot.SelectedIndex = 0;
         }
 
         private void UpdateScoreTable()
@@ -129,7 +130,8 @@ namespace WorldSaveTool
                 return;
 
             // Add items
-            this.dgvLeagueScores.Rows.Add(this.NumParticipants);
+            if (this.NumParticipants > 0)
+                this.dgvLeagueScores.Rows.Add(this.NumParticipants);
 
             // Set items
             for (int i = 0; i < this.NumParticipants; i++)

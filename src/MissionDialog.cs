@@ -36,7 +36,7 @@ namespace WorldSaveTool
                 dgvMissionStatus.Rows[i].Cells[1].Value = MissionData.ClearRankString(Program.CurrentSaveData.MissionClearStatus[i]);
                 // A None rank keeps the grid's default style, so it still shows the grey
                 // alternating background; each other rank gets its own colour.
-                if (Program.CurrentSaveData.MissionClearStatus[i] != MissionClearRank.None)
+                if (Program.CurrentSaveData.MissionClearStatus[i] != MissionClearRank.NotCleared)
                 {
                     switch (Program.CurrentSaveData.MissionClearStatus[i])
                     {

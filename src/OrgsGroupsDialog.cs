@@ -51,6 +51,7 @@ namespace WorldSaveTool {
             // The snapshot is taken before the tree exists, so it holds the state as loaded,
             // before any user edit.
             this.MakeCheckData();
+            this.FormClosing += (s, e) => this.CheckTeamData();
 
             this.LoadOrgGroupList();
         }
@@ -721,6 +722,7 @@ namespace WorldSaveTool {
 
                 // Remove the group at the current index.
                 Program.CurrentSaveData.Groups.RemoveAt(RemID);
+                this.Delete_CheckGroupOrg(RemID, false);
                 // Remove takes the ID as a value, not a position. Group_Delete runs first, while
                 // RemID still indexes the group being removed.
                 Program.CurrentSaveData.GroupDisplayOrder.Remove(RemID);
@@ -747,6 +749,7 @@ namespace WorldSaveTool {
 
                     // Remove the group at the current index.
                     Program.CurrentSaveData.Groups.RemoveAt(GroupData[TmpGrpCnt]);
+                    this.Delete_CheckGroupOrg(GroupData[TmpGrpCnt], false);
                     Program.CurrentSaveData.GroupDisplayOrder.Remove(GroupData[TmpGrpCnt]);
 
                     // Re-sort the display order.
@@ -760,6 +763,7 @@ namespace WorldSaveTool {
 
                 // Remove the organization at the current index.
                 Program.CurrentSaveData.Organization_Delete(OrgRemID);
+                this.Delete_CheckGroupOrg(OrgRemID, true);
                 // Remove by value: drops the org ID wherever it sits in the display order.
                 Program.CurrentSaveData.OrgDisplayOrder.Remove(OrgRemID);
 

@@ -42,7 +42,7 @@ namespace WorldSaveTool
         {
             // Typing, browsing and dropping push edits into ProgramOptions at once, so Cancel
             // reloads the stored settings to discard them.
-            ProgramOptions.Load();
+            Properties.Settings.Default.Reload();
             Close();
         }
 

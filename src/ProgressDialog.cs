@@ -110,12 +110,12 @@ namespace WorldSaveTool
                 this.dgvTournamentParticipants.Rows[i].Cells[0].Value = i;
 
                 int wrestlerIndex = curRegisterData.GetWrestlerIndexSlot(i);
-                // Values below 10000 are built-in wrestlers named through DefaultWrestlerID.
+                // Values below 10000 are built-in wrestlers named through DefaultWrestlerData.
                 // Values of 10000 and above index EditWrestlers from zero, so 10003 reads
                 // EditWrestlers[3]. The cell still shows the raw value, e.g. "10003: name".
                 if (wrestlerIndex < 10000)
                 {
-                    this.dgvTournamentParticipants.Rows[i].Cells[1].Value = string.Format("{0}: {1}", wrestlerIndex, DefaultWrestlerID.GetName(wrestlerIndex));
+                    this.dgvTournamentParticipants.Rows[i].Cells[1].Value = string.Format("{0}: {1}", wrestlerIndex, DefaultWrestlerData.GetName(wrestlerIndex));
                 }
                 else
                 {

@@ -337,7 +337,7 @@ namespace WorldSaveTool {
 				if(Program.CurrentProgressData == null || Program.CurrentProgressData.Path == string.Empty) {
 					// While progress checks are on, nothing can be deleted without a loaded
 					// progress file. This return ends the handler before any change is made.
-					MessageBox.Show(DialogStrings.NoProgressData_Wrestler, "No Progress File Loaded",
+					MessageBox.Show(DialogStrings.NoProgressData_Referee, "No Progress File Loaded",
 						MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 					return;

@@ -17,7 +17,7 @@ namespace WorldSaveTool
             Forearm,
             Shins,
             Thighs,
-            Hands,
+            Hand,
             Feet,
             Num
         }

@@ -6,11 +6,13 @@ namespace WorldSaveTool
 {
     public partial class ReturnsCostumes
     {
-        public static Dictionary<int, WorldHeadBaseItem> ReturnsHeadBaseMap = null;
-        public static Dictionary<int, string> ReturnsHeadLayerMap = null;
+        // The maps start empty: their contents are the older game's data, which these files do not
+        // hold, so every item is unmapped and keeps the default appearance.
+        public static Dictionary<int, WorldHeadBaseItem> ReturnsHeadBaseMap = new Dictionary<int, WorldHeadBaseItem>();
+        public static Dictionary<int, string> ReturnsHeadLayerMap = new Dictionary<int, string>();
         
-        public static Dictionary<string, WorldLogicalCostumeItem> WorldLogicalCostumeItems = null;
-        public static Dictionary<int, ReturnsCostumeItem> ReturnsCostumeConvertMap = null;
+        public static Dictionary<string, WorldLogicalCostumeItem> WorldLogicalCostumeItems = new Dictionary<string, WorldLogicalCostumeItem>();
+        public static Dictionary<int, ReturnsCostumeItem> ReturnsCostumeConvertMap = new Dictionary<int, ReturnsCostumeItem>();
 
         private static ushort GetReturnsColor(byte[] data, int index) 
         {

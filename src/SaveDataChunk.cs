@@ -36,6 +36,13 @@ namespace WorldSaveTool
             StartOffset = br.ReadInt64();
         }
 
+        public void WriteData(BinaryWriter bw)
+        {
+            bw.Write(ChunkType);
+            bw.Write(ChunkVersion);
+            bw.Write(StartOffset);
+        }
+
 
         /// <summary>
         /// Never returns null. Any value without a case still yields text carrying the number, such

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using Valve.Steamworks;
 using ICSharpCode.SharpZipLib.GZip;
 using Ionic.Zip;
 

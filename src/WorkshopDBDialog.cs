@@ -83,7 +83,7 @@ namespace WorldSaveTool
                 {
                     ulong id = Convert.ToUInt64(r.Cells[0].Value);
                     ulong authorID = Convert.ToUInt64(r.Cells[1].Value);
-                    Program.AuthorDB.WorkshopItems.Add(id, authorID);
+                    Program.AuthorDB.WorkshopItems[id] = authorID;
                 }
             }
 

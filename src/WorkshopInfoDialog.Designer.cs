@@ -65,6 +65,8 @@ namespace WorldSaveTool
             this.labelSubWresTimeStamp = new System.Windows.Forms.Label();
             this.labelSubWresSubItemID = new System.Windows.Forms.Label();
             this.buttonSubWresUpdateAuthor = new System.Windows.Forms.Button();
+            this.buttonSubWresDeleteSubOnly = new System.Windows.Forms.Button();
+            this.buttonSubWresDeleteSubData = new System.Windows.Forms.Button();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.linkLabelSubWresAuthorID = new System.Windows.Forms.LinkLabel();
             this.labelSubWresAuthor = new System.Windows.Forms.Label();
@@ -84,6 +86,8 @@ namespace WorldSaveTool
             this.labelSubRefTimeStamp = new System.Windows.Forms.Label();
             this.labelSubRefSubItemID = new System.Windows.Forms.Label();
             this.buttonSubRefUpdateAuthor = new System.Windows.Forms.Button();
+            this.buttonSubRefDeleteSubOnly = new System.Windows.Forms.Button();
+            this.buttonSubRefDeleteSubData = new System.Windows.Forms.Button();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.linkLabelSubRefAuthorID = new System.Windows.Forms.LinkLabel();
             this.labelSubRefAuthor = new System.Windows.Forms.Label();
@@ -145,6 +149,8 @@ namespace WorldSaveTool
             resources.ApplyResources(this.tabControlWorkshop, "tabControlWorkshop");
             this.tabControlWorkshop.Name = "tabControlWorkshop";
             this.tabControlWorkshop.SelectedIndex = 0;
+            // An empty image list: the tab pages set ImageKey, which Mono's TabPage cannot do without one.
+            this.tabControlWorkshop.ImageList = new System.Windows.Forms.ImageList(this.components);
             // 
             // tabPagePublished
             // 
@@ -179,6 +185,8 @@ namespace WorldSaveTool
             resources.ApplyResources(this.tabControlPublishedItemNotes, "tabControlPublishedItemNotes");
             this.tabControlPublishedItemNotes.Name = "tabControlPublishedItemNotes";
             this.tabControlPublishedItemNotes.SelectedIndex = 0;
+            // An empty image list: the tab pages set ImageKey, which Mono's TabPage cannot do without one.
+            this.tabControlPublishedItemNotes.ImageList = new System.Windows.Forms.ImageList(this.components);
             // 
             // tabPagePublishedItemDescription
             // 
@@ -384,6 +392,8 @@ namespace WorldSaveTool
             // 
             this.groupBoxSubWrestlerInfo.Controls.Add(this.tableLayoutPanelWrestlerTitle);
             this.groupBoxSubWrestlerInfo.Controls.Add(this.buttonSubWresUpdateAuthor);
+            this.groupBoxSubWrestlerInfo.Controls.Add(this.buttonSubWresDeleteSubOnly);
+            this.groupBoxSubWrestlerInfo.Controls.Add(this.buttonSubWresDeleteSubData);
             this.groupBoxSubWrestlerInfo.Controls.Add(this.tableLayoutPanel3);
             resources.ApplyResources(this.groupBoxSubWrestlerInfo, "groupBoxSubWrestlerInfo");
             this.groupBoxSubWrestlerInfo.Name = "groupBoxSubWrestlerInfo";
@@ -473,6 +483,20 @@ namespace WorldSaveTool
             this.buttonSubWresUpdateAuthor.UseVisualStyleBackColor = true;
             this.buttonSubWresUpdateAuthor.Click += new System.EventHandler(this.buttonSubWresUpdateAuthor_Click);
             // 
+            // buttonSubWresDeleteSubOnly
+            // 
+            resources.ApplyResources(this.buttonSubWresDeleteSubOnly, "buttonSubWresDeleteSubOnly");
+            this.buttonSubWresDeleteSubOnly.Name = "buttonSubWresDeleteSubOnly";
+            this.buttonSubWresDeleteSubOnly.UseVisualStyleBackColor = true;
+            this.buttonSubWresDeleteSubOnly.Click += new System.EventHandler(this.buttonSubWresDeleteSubOnly_Click);
+            // 
+            // buttonSubWresDeleteSubData
+            // 
+            resources.ApplyResources(this.buttonSubWresDeleteSubData, "buttonSubWresDeleteSubData");
+            this.buttonSubWresDeleteSubData.Name = "buttonSubWresDeleteSubData";
+            this.buttonSubWresDeleteSubData.UseVisualStyleBackColor = true;
+            this.buttonSubWresDeleteSubData.Click += new System.EventHandler(this.buttonSubWresDeleteSubData_Click);
+            // 
             // tableLayoutPanel3
             // 
             resources.ApplyResources(this.tableLayoutPanel3, "tableLayoutPanel3");
@@ -521,6 +545,8 @@ namespace WorldSaveTool
             // 
             this.groupBoxSubRefereeInfo.Controls.Add(this.tableLayoutPanelRefereeTitle);
             this.groupBoxSubRefereeInfo.Controls.Add(this.buttonSubRefUpdateAuthor);
+            this.groupBoxSubRefereeInfo.Controls.Add(this.buttonSubRefDeleteSubOnly);
+            this.groupBoxSubRefereeInfo.Controls.Add(this.buttonSubRefDeleteSubData);
             this.groupBoxSubRefereeInfo.Controls.Add(this.tableLayoutPanel4);
             resources.ApplyResources(this.groupBoxSubRefereeInfo, "groupBoxSubRefereeInfo");
             this.groupBoxSubRefereeInfo.Name = "groupBoxSubRefereeInfo";
@@ -609,6 +635,20 @@ namespace WorldSaveTool
             this.buttonSubRefUpdateAuthor.Name = "buttonSubRefUpdateAuthor";
             this.buttonSubRefUpdateAuthor.UseVisualStyleBackColor = true;
             this.buttonSubRefUpdateAuthor.Click += new System.EventHandler(this.buttonSubRefUpdateAuthor_Click);
+            // 
+            // buttonSubRefDeleteSubOnly
+            // 
+            resources.ApplyResources(this.buttonSubRefDeleteSubOnly, "buttonSubRefDeleteSubOnly");
+            this.buttonSubRefDeleteSubOnly.Name = "buttonSubRefDeleteSubOnly";
+            this.buttonSubRefDeleteSubOnly.UseVisualStyleBackColor = true;
+            this.buttonSubRefDeleteSubOnly.Click += new System.EventHandler(this.buttonSubRefDeleteSubOnly_Click);
+            // 
+            // buttonSubRefDeleteSubData
+            // 
+            resources.ApplyResources(this.buttonSubRefDeleteSubData, "buttonSubRefDeleteSubData");
+            this.buttonSubRefDeleteSubData.Name = "buttonSubRefDeleteSubData";
+            this.buttonSubRefDeleteSubData.UseVisualStyleBackColor = true;
+            this.buttonSubRefDeleteSubData.Click += new System.EventHandler(this.buttonSubRefDeleteSubData_Click);
             // 
             // tableLayoutPanel4
             // 
@@ -878,6 +918,8 @@ namespace WorldSaveTool
         private System.Windows.Forms.Label labelSubWresAuthor;
         private System.Windows.Forms.Label labelSubWresAuthorName;
         private System.Windows.Forms.Button buttonSubWresUpdateAuthor;
+        private System.Windows.Forms.Button buttonSubWresDeleteSubOnly;
+        private System.Windows.Forms.Button buttonSubWresDeleteSubData;
         private System.Windows.Forms.LinkLabel linkLabelSubWresAuthorID;
         private System.Windows.Forms.LinkLabel linkLabelSubWresViewItem;
         private System.Windows.Forms.TabControl tabControlPublishedItemNotes;
@@ -890,6 +932,8 @@ namespace WorldSaveTool
         private System.Windows.Forms.Label labelSubRefAuthor;
         private System.Windows.Forms.Label labelSubRefAuthorName;
         private System.Windows.Forms.Button buttonSubRefUpdateAuthor;
+        private System.Windows.Forms.Button buttonSubRefDeleteSubOnly;
+        private System.Windows.Forms.Button buttonSubRefDeleteSubData;
         private System.Windows.Forms.Label labelSubWresLocalID;
         private System.Windows.Forms.Label labelSubWresLocalIDValue;
         private System.Windows.Forms.Label labelSubWresTimeStamp;

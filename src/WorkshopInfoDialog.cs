@@ -334,7 +334,8 @@ namespace WorldSaveTool
                         {
                             Program.AuthorDB.WorkshopItems.Remove(temp.PublishFileID);
                         }
-                        return;
+                        labelSubWresAuthorName.Text = Program.Resource_GetString("Shared_UnknownAuthor");
+                        linkLabelSubWresAuthorID.Text = Program.Resource_GetString("Shared_UnknownID");
                     }
                     else
                     {
@@ -450,7 +451,7 @@ namespace WorldSaveTool
                     {
                         MessageBox.Show(string.Format(DialogStrings.WrestlerInLeague_Normal, Program.CurrentProgressData.CurLeague.Name), 
                                         "Wrestler Found in League", 
-                                        MessageBoxButtons.YesNo, 
+                                        MessageBoxButtons.OK, 
                                         MessageBoxIcon.Warning);
                     }
                     // Done checking two potential areas
@@ -591,7 +592,8 @@ namespace WorldSaveTool
                         {
                             Program.AuthorDB.WorkshopItems.Remove(temp.PublishFileID);
                         }
-                        return;
+                        labelSubRefAuthorName.Text = Program.Resource_GetString("Shared_UnknownAuthor");
+                        linkLabelSubRefAuthorID.Text = Program.Resource_GetString("Shared_UnknownID");
                     }
                     else
                     {
@@ -745,9 +747,10 @@ namespace WorldSaveTool
                     }
                 }
 
+                // ItemID is used directly as the position in Referees. As in RefereeDialog, the
+                // referee is deleted before its subscription.
+                Program.CurrentSaveData.EditReferee_Delete(temp.ItemID);
                 Program.CurrentSaveData.Workshop.DeleteSubscribedItem(temp);
-                // ItemID is used directly as the position in Referees.
-                Program.CurrentSaveData.Referees.RemoveAt(temp.ItemID);
                 // The list is rebuilt from the updated SubscribedItems so the removed subscription
                 // no longer appears. Index 0 is reselected to refill the fields, and with nothing
                 // left the fields are cleared instead.
@@ -856,7 +859,8 @@ namespace WorldSaveTool
                         {
                             Program.AuthorDB.WorkshopItems.Remove(temp.PublishFileID);
                         }
-                        return;
+                        labelSubRingAuthorName.Text = Program.Resource_GetString("Shared_UnknownAuthor");
+                        linkLabelSubRingAuthorID.Text = Program.Resource_GetString("Shared_UnknownID");
                     }
                     else
                     {
@@ -889,8 +893,8 @@ namespace WorldSaveTool
 
         /// <summary>
         /// Opens the texture whose file name starts with the item's PublishFileID in its category
-        /// folder. If several files match, the last one enumerated is used, and if none match the
-        /// dialog receives an empty path.
+        /// folder. If several files match, the last one enumerated is used, and if none match
+        /// nothing is shown.
         /// </summary>
         private void buttonViewRingTex_Click(object sender, EventArgs e)
         {
@@ -906,6 +910,7 @@ namespace WorldSaveTool
                 {
                     texLocation = file;
                 }
+                if (texLocation.Length == 0) return;
 
                 ViewRingTextureDialog viewRing = new ViewRingTextureDialog(texLocation, (WorkshopTagRingItemType)temp.SubItem);
                 viewRing.ShowDialog();

@@ -15,6 +15,7 @@ namespace WorldSaveTool
 		private GroupBox groupBoxEditWrestlers;
 		private ListBox listBoxEditWrestlerList;
 		private Button buttonCloneWrestler;
+		private Button buttonDeleteWrestler;
 		private GroupBox groupBoxBasicInfo;
 		private TableLayoutPanel tlpWrestlerInfo;
 		private Label labelWrestlerDisplayName;
@@ -111,6 +112,7 @@ namespace WorldSaveTool
 			this.groupBoxEditWrestlers = new System.Windows.Forms.GroupBox();
 			this.buttonFindWrestler = new System.Windows.Forms.Button();
 			this.buttonCloneWrestler = new System.Windows.Forms.Button();
+			this.buttonDeleteWrestler = new System.Windows.Forms.Button();
 			this.listBoxEditWrestlerList = new System.Windows.Forms.ListBox();
 			this.buttonImportWrestlerData = new System.Windows.Forms.Button();
 			this.buttonViewHashes = new System.Windows.Forms.Button();
@@ -208,6 +210,7 @@ namespace WorldSaveTool
 			resources.ApplyResources(this.groupBoxEditWrestlers, "groupBoxEditWrestlers");
 			this.groupBoxEditWrestlers.Controls.Add(this.buttonFindWrestler);
 			this.groupBoxEditWrestlers.Controls.Add(this.buttonCloneWrestler);
+			this.groupBoxEditWrestlers.Controls.Add(this.buttonDeleteWrestler);
 			this.groupBoxEditWrestlers.Controls.Add(this.listBoxEditWrestlerList);
 			this.groupBoxEditWrestlers.Controls.Add(this.buttonImportWrestlerData);
 			this.groupBoxEditWrestlers.Controls.Add(this.buttonViewHashes);
@@ -230,6 +233,13 @@ namespace WorldSaveTool
 			this.toolTipWrestlerDialog.SetToolTip(this.buttonCloneWrestler, resources.GetString("buttonCloneWrestler.ToolTip"));
 			this.buttonCloneWrestler.UseVisualStyleBackColor = true;
 			this.buttonCloneWrestler.Click += new System.EventHandler(this.buttonCloneWrestler_Click);
+			// 
+			// buttonDeleteWrestler
+			// 
+			resources.ApplyResources(this.buttonDeleteWrestler, "buttonDeleteWrestler");
+			this.buttonDeleteWrestler.Name = "buttonDeleteWrestler";
+			this.buttonDeleteWrestler.UseVisualStyleBackColor = true;
+			this.buttonDeleteWrestler.Click += new System.EventHandler(this.buttonDeleteWrestler_Click);
 			// 
 			// listBoxEditWrestlerList
 			// 

@@ -480,6 +480,7 @@ namespace WorldSaveTool
 				oEditWres.Params.NameDelimiter = dlgWresProfile.EditingWrestler.Params.NameDelimiter;
 				oEditWres.Params.IsReverseNameDisplayOrder = dlgWresProfile.EditingWrestler.Params.IsReverseNameDisplayOrder;
 				oEditWres.Params.Nickname = dlgWresProfile.EditingWrestler.Params.Nickname;
+				oEditWres.Params.WeightClass = dlgWresProfile.EditingWrestler.Params.WeightClass;
 				oEditWres.Params.Country = dlgWresProfile.EditingWrestler.Params.Country;
 				oEditWres.Params.Height = dlgWresProfile.EditingWrestler.Params.Height;
 				oEditWres.Params.Weight = dlgWresProfile.EditingWrestler.Params.Weight;
@@ -630,8 +631,74 @@ namespace WorldSaveTool
 			listBoxEditWrestlerList.SelectedIndex = iSelectedWresID;
 		}
 		
+		/// <summary>Wrestler: Delete currently selected Wrestler</summary>
 		void buttonDeleteWrestler_Click(object sender, EventArgs e)
 		{
+			if (listBoxEditWrestlerList.SelectedIndex < 0) { return; }
+			int iWresIndex = listBoxEditWrestlerList.SelectedIndex;
+			int iWresID = 10000 + iWresIndex;
+			string sWresName = Program.CurrentSaveData.EditWrestlers[iWresIndex].Params.GetDisplayName();
+			
+			// Deleting a Workshop wrestler here does not unsubscribe from the item on Steam's servers.
+			string sMessage = "Are you sure you want to delete wrestler \"{0}\"?";
+			if (SelectedWrestlerType == SharedData.EditWrestlerTypes.Workshop)
+			{
+				sMessage = "Deleting a Workshop Wrestler will not unsubscribe from the item on Steam's servers.\n\n" + sMessage;
+			}
+			if (MessageBox.Show(string.Format(sMessage, sWresName), "Confirm Delete Wrestler",
+			                    MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+			{
+				return;
+			}
+			
+			// As in WorkshopInfoDialog: the tournament and league checks need a progress file unless
+			// progress checks are disabled; they only warn.
+			if (!Program.DisableProgressChecks)
+			{
+				if (Program.CurrentProgressData == null || Program.CurrentProgressData.Path == string.Empty)
+				{
+					MessageBox.Show(DialogStrings.NoProgressData_Wrestler, "No Progress File Loaded",
+					                MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+				if (Program.CurrentProgressData.CurTournament.FindWrestler(iWresID))
+				{
+					MessageBox.Show(string.Format(DialogStrings.WrestlerInTournament_Named, Program.CurrentProgressData.CurTournament.Name, sWresName),
+					                "Wrestler Found in Tournament", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
+				if (Program.CurrentProgressData.CurLeague.FindWrestler(iWresID))
+				{
+					MessageBox.Show(string.Format(DialogStrings.WrestlerInLeague_Named, Program.CurrentProgressData.CurLeague.Name, sWresName),
+					                "Wrestler Found in League", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
+			}
+			
+			// Every title the wrestler holds is vacated before the wrestler is deleted.
+			foreach (TitleData title in Program.CurrentSaveData.Titles)
+			{
+				if (title.IsWrestlerIDChampion(iWresID))
+				{
+					MessageBox.Show(string.Format(DialogStrings.WrestlerHoldsTitle_Named, title.TitleName, sWresName),
+					                "Wrestler is Champion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					title.Vacate();
+				}
+			}
+			
+			Program.CurrentSaveData.Wrestler_Delete(iWresID);
+			
+			// Workshop item IDs are list positions. DeleteSubscribedItem removes the wrestler's own
+			// subscription (if any) and moves every later subscribed and published wrestler down one;
+			// a published entry of this wrestler is dropped first.
+			if (SelectedWrestlerType == SharedData.EditWrestlerTypes.Published)
+			{
+				Program.CurrentSaveData.Workshop.PublishedWrestlers.Remove(WrestlerPub);
+			}
+			WrestlerSub.ItemType = WorkshopItemType.Wrestler;
+			WrestlerSub.ItemID = iWresIndex;
+			Program.CurrentSaveData.Workshop.DeleteSubscribedItem(WrestlerSub);
+			
+			LoadWrestlerList();
+			ClearWrestlerDisplay();
 		}
 		
 		/// <summary>Wrestler: Import Fire Pro (Returns) Wrestler</summary>
@@ -764,6 +831,7 @@ namespace WorldSaveTool
 			Program.ClipboardWrestler.Params.Weapon = oEditWres.Params.Weapon;
 			Program.ClipboardWrestler.Params.UseStrikeExchange = oEditWres.Params.UseStrikeExchange;
 			Program.ClipboardWrestler.Params.ThemeMusic = oEditWres.Params.ThemeMusic;
+			Program.ClipboardWrestler.ThemeMusicFilename = oEditWres.ThemeMusicFilename;
 			oEditWres.Params.VoiceType.CopyTo(Program.ClipboardWrestler.Params.VoiceType, 0);
 			oEditWres.Params.VoiceID.CopyTo(Program.ClipboardWrestler.Params.VoiceID, 0);
 			
@@ -801,6 +869,7 @@ namespace WorldSaveTool
 			Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.Weapon = oEditWres.Params.Weapon;
 			Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.UseStrikeExchange = oEditWres.Params.UseStrikeExchange;
 			Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.ThemeMusic = oEditWres.Params.ThemeMusic;
+			Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].ThemeMusicFilename = oEditWres.ThemeMusicFilename;
 			oEditWres.Params.VoiceType.CopyTo(Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.VoiceType, 0);
 			oEditWres.Params.VoiceID.CopyTo(Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.VoiceID, 0);
 			
@@ -865,6 +934,7 @@ namespace WorldSaveTool
 			Program.ClipboardWrestler.Params.MoveAttrib.CopyTo(Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.MoveAttrib, 0);
 			Program.ClipboardWrestler.Params.MoveSet.CopyTo(Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].Params.MoveSet, 0);
 			Program.CurrentSaveData.EditWrestlers[listBoxEditWrestlerList.SelectedIndex].FinisherName = Program.ClipboardWrestler.FinisherName;
+			UpdateWrestlerDisplay();
 		}
 		
 		/// <summary>Copy Wrestler CPU Logic</summary>

@@ -269,9 +269,9 @@ namespace WorldSaveTool
                     //See if this wrestler is subscribed!
                     SelectedWorkshopWrestler = false;
                     SubscribedItem subInfo = new SubscribedItem();
-                    foreach (SubscribedItem item in Program.CurrentSaveData.Workshop.SubscribedItems)
+                    foreach (SubscribedItem item in Program.CurrentSaveData.Workshop.GetSubscribedWrestlers())
                     {
-                        // Subscriptions are matched by edit slot index, not by the 10000-based ID.
+                        // Subscribed wrestlers are matched by edit slot index, not by the 10000-based ID.
                         if (item.ItemID == ewramIndex)
                         {
                             subInfo = item;

@@ -19,9 +19,7 @@ namespace WorldSaveTool
             {
                 e.Extract(ret);
             }
-            // GetBuffer returns the whole internal buffer, which can be longer than the data
-            // written, so the tail may hold padding zeros.
-            return ret.GetBuffer();
+            return ret.ToArray();
         }
 
         public static byte[] DecompressStream(MemoryStream ms)
@@ -32,7 +30,7 @@ namespace WorldSaveTool
             {
                 e.Extract(ret);
             }
-            return ret.GetBuffer();
+            return ret.ToArray();
         }
     }
 }

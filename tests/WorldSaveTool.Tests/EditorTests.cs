@@ -1,0 +1,288 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static WorldSaveTool.Tests.RefereeTests;
+
+namespace WorldSaveTool.Tests
+{
+    [Collection("ProgramState")]
+    public class EditorTests
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>Runs action, handing each modal form of type T it opens to handle.</summary>
+        static void Handling<T>(Action<T> handle, Action action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().Where(f => f.Visible && f.Modal && f.DialogResult == DialogResult.None).ToList())
+                    handle(f);
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+        }
+
+        /// <summary>Runs action, typing path into the file dialog it opens and confirming it.</summary>
+        static void ChoosingFile(string path, Action action) => Handling<Form>(f =>
+        {
+            FileDialog fd = f.GetType().GetField("owner", Any)?.GetValue(f) as FileDialog;
+            if (fd == null) return;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fd)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(fd)).PerformClick();
+        }, action);
+
+        static void Click(object dlg, string handler) => Call(dlg, handler, null, EventArgs.Empty);
+
+        static void Type(Form dlg, string box, string text)
+        {
+            Get<TextBox>(dlg, box).Text = text;
+            Call(dlg, box + "_KeyUp", null, new KeyEventArgs(Keys.A));
+        }
+
+        static void Choose(Form dlg, string combo, int index)
+        {
+            Get<ComboBox>(dlg, combo).SelectedIndex = index;
+            Click(dlg, combo + "_SelectionChangeCommitted");
+        }
+
+        static object Cell(Form dlg, string grid, int row, int col) => Get<DataGridView>(dlg, grid).Rows[row].Cells[col].Value;
+
+        [Fact]
+        public void Rings_RenameColourNewDelete_SurviveSave()
+        {
+            SaveData save = LoadSample();
+            int rings = save.EditRings.Count, next = save.Stats.EditRingNum;
+            using (EditRingDialog dlg = new EditRingDialog())
+            {
+                ListBox list = Get<ListBox>(dlg, "listBoxRings");
+                Type(dlg, "textBoxRingName", "Renamed Ring");
+                Type(dlg, "textBoxCustomTex1", "tex.png");
+                Assert.Equal("Renamed Ring", list.Items[0]);
+                Click(dlg, "buttonNew_Click");
+                Assert.Equal(next, save.EditRings[rings].RingID);
+                Assert.Equal(DateTime.Now.Year, save.EditRings[rings].Date[0]);
+                list.SelectedIndex = rings;
+                Answering(DialogResult.No, () => Click(dlg, "buttonDelete_Click"));
+                Assert.Equal(rings + 1, save.EditRings.Count);
+                Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
+                Assert.Equal(rings, save.EditRings.Count);
+            }
+            SaveData back = SaveAndReopen(save);
+            Assert.Equal("Renamed Ring", back.EditRings[0].Name);
+            Assert.Equal("tex.png", back.EditRings[0].CustomTextures[0]);
+            Assert.Equal(next + 1, back.Stats.EditRingNum); // a deleted ring's ID is not handed out again
+        }
+
+        [Fact]
+        public void Rings_EveryColourPanelEditsItsOwnColour()
+        {
+            SaveData save = LoadSample();
+            using (EditRingDialog dlg = new EditRingDialog())
+            {
+                var panels = Get<System.Collections.Generic.List<Panel>>(dlg, "IndexToPanel");
+                MethodInfo onClick = typeof(Control).GetMethod("OnMouseClick", Any);
+                for (int i = 0; i < panels.Count; i++)
+                {
+                    float red = i / 20f;
+                    Handling<UnityColorDialog>(d => { d.WorkColor = new UnityColor(red, 0f, 0f); d.DialogResult = DialogResult.OK; },
+                        () => onClick.Invoke(panels[i], new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) }));
+                }
+            }
+            Assert.Equal(Enumerable.Range(0, 15).Select(i => i / 20f), save.EditRings[0].Colors.Select(c => c.r));
+        }
+
+        [Fact]
+        public void Rings_ExportThenImport_GetsFreshID()
+        {
+            SaveData save = LoadSample();
+            string path = Path.Combine(Path.GetTempPath(), "editors-test.ring");
+            File.Delete(path);
+            int rings = save.EditRings.Count, next = save.Stats.EditRingNum;
+            using (EditRingDialog dlg = new EditRingDialog())
+            {
+                ChoosingFile(path, () => Click(dlg, "buttonExportRingData_Click"));
+                ChoosingFile(path, () => Click(dlg, "buttonImportRingData_Click"));
+                Assert.Equal(rings + 1, Get<ListBox>(dlg, "listBoxRings").Items.Count);
+            }
+            File.Delete(path);
+            Assert.Equal(save.EditRings[0].Name, save.EditRings[rings].Name);
+            Assert.Equal(next, save.EditRings[rings].RingID);
+            Assert.Equal(next + 1, save.Stats.EditRingNum);
+        }
+
+        [Fact]
+        public void OrgsGroups_AddRenameMoveDelete_SurviveSave()
+        {
+            SaveData save = LoadSample();
+            int orgs = save.Organizations.Count, groups = save.Groups.Count;
+            int wrestlerGroup = save.EditWrestlers[0].Params.GroupID;
+            save.Organizations[1].PresetOrgID = PresetOrganizationID.SWA;
+            using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
+            {
+                dlg.Show();
+                TreeView tree = Get<TreeView>(dlg, "treeViewOrgGroups");
+                Handling<AddOrgGroupDialog>(d => { Get<TextBox>(d, "textBoxLongName").Text = "New Org"; Get<TextBox>(d, "textBoxShortName").Text = "NO"; Click(d, "buttonOK_Click"); },
+                    () => Click(dlg, "buttonAdd_Click"));
+                Assert.Equal(orgs, save.OrgDisplayOrder.Last());
+                Handling<AddOrgGroupDialog>(d =>
+                {
+                    Get<RadioButton>(d, "rbGroup").Checked = true;
+                    Get<TextBox>(d, "textBoxLongName").Text = "New Group";
+                    Get<ComboBox>(d, "comboBoxParentOrg").SelectedIndex = orgs - 1;
+                    Click(d, "buttonOK_Click");
+                }, () => Click(dlg, "buttonAdd_Click"));
+                Assert.Equal(orgs, save.Groups[groups].ParentOrganization);
+                Assert.Contains(groups, save.GroupDisplayOrder);
+
+                // Move the first edit wrestler into the new group.
+                tree.SelectedNode = tree.Nodes.Find("Grp" + wrestlerGroup, true)[0];
+                ListBox members = Get<ListBox>(dlg, "listBoxMemberWrestlers");
+                members.SelectedIndex = members.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("(10000)"));
+                Handling<MoveWrestlerDialog>(d => { Get<ComboBox>(d, "comboBoxGroupList").SelectedIndex = groups; Click(d, "buttonOK_Click"); },
+                    () => Click(dlg, "buttonMoveWrestlers_Click"));
+                Assert.Equal(groups, save.EditWrestlers[0].Params.GroupID);
+
+                tree.SelectedNode = tree.Nodes.Find("Org1", false)[0];
+                Type(dlg, "textBoxLongName", "Renamed Org");
+                Assert.Equal("Renamed Org", tree.SelectedNode.Text);
+                dlg.Close();
+            }
+            Assert.Equal(PresetOrganizationID.Edit, save.Organizations[1].PresetOrgID); // marked as edited on closing
+            SaveData back = SaveAndReopen(save);
+            Assert.Equal("Renamed Org", back.Organizations[1].LongName);
+            Assert.Equal("New Group", back.Groups[groups].LongName);
+            Assert.Equal(groups, back.EditWrestlers[0].Params.GroupID);
+        }
+
+        [Fact]
+        public void OrgsGroups_DeleteOrg_RetiresMembersAndRenumbers()
+        {
+            SaveData save = LoadSample();
+            int orgs = save.Organizations.Count;
+            int member = save.EditWrestlers.FindIndex(w => save.Groups[w.Params.GroupID].ParentOrganization == 1);
+            using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
+            {
+                dlg.Show();
+                TreeView tree = Get<TreeView>(dlg, "treeViewOrgGroups");
+                tree.SelectedNode = tree.Nodes.Find("Org1", false)[0];
+                Answering(DialogResult.No, () => Click(dlg, "buttonDelete_Click"));
+                Assert.Equal(orgs, save.Organizations.Count);
+                Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
+                Assert.Equal(orgs - 1, tree.Nodes.Count);
+            }
+            Assert.Equal(orgs - 1, save.Organizations.Count);
+            Assert.Equal(0, save.EditWrestlers[member].Params.GroupID);
+            Assert.All(save.Groups, g => Assert.InRange(g.ParentOrganization, 0, orgs - 2));
+            Assert.Equal(Enumerable.Range(0, orgs - 1), save.OrgDisplayOrder.OrderBy(o => o));
+        }
+
+        [Fact]
+        public void Titles_EditsSurviveSave_AndHistoryShowsRecords()
+        {
+            SaveData save = LoadSample();
+            int withHistory = save.Titles.FindIndex(t => t.TitleMatch_RecordData.Count > 0);
+            int without = save.Titles.FindIndex(t => t.TitleMatch_RecordData.Count == 0);
+            using (TitleDialog dlg = new TitleDialog(withHistory))
+            {
+                Type(dlg, "textBoxTitleName", "Renamed Belt");
+                Choose(dlg, "comboBoxWeightClass", 1);
+                Choose(dlg, "comboBoxStrapDesign", 3);
+                Choose(dlg, "comboBoxMatchType", 6); // S1, offered because the sample is an S2 save
+                int entries = 0;
+                string champion = null;
+                Handling<TitleHistoryDialog>(h =>
+                {
+                    entries = Get<ComboBox>(h, "comboBoxTitleHistory").Items.Count;
+                    champion = Get<Label>(h, "labelHistoryChampionValue").Text;
+                    h.Close();
+                }, () => Click(dlg, "buttonTitleHistory_Click"));
+                Assert.Equal(save.Titles[withHistory].TitleMatch_RecordData.Count, entries);
+                Assert.Equal(save.Titles[withHistory].TitleMatch_RecordData[0].Champion, champion);
+                Get<ListBox>(dlg, "listBoxTitles").SelectedIndex = without;
+                Assert.Single(Answering(DialogResult.OK, () => Click(dlg, "buttonTitleHistory_Click")));
+            }
+            TitleData back = SaveAndReopen(save).Titles[withHistory];
+            Assert.Equal("Renamed Belt", back.TitleName);
+            Assert.Equal(WeightClasses.Junior, back.WeightClass);
+            Assert.Equal(3, back.BaseType);
+            Assert.Equal(TitleMatchType.S1, back.MatchType);
+        }
+
+        [Fact]
+        public void MatchOptions_ShowFortyRulesWithRefereeNamed()
+        {
+            SaveData save = LoadSample();
+            TitleData title = save.Titles[0];
+            title.MatchRules[0] = 1;
+            title.MatchRules[29] = 1;
+            title.MatchRules[35] = 7;
+            using (TitleMatchOptionsDialog dlg = new TitleMatchOptionsDialog(title))
+            {
+                Assert.Equal(40, Get<DataGridView>(dlg, "dgvMatchOptions").Rows.Count);
+                Assert.Equal(Program.Resource_GetString("MatchOption_MatchType_Tag"), Cell(dlg, "dgvMatchOptions", 0, 2));
+                Assert.Equal(Program.Resource_GetString("MatchOptionEntry_Referee"), Cell(dlg, "dgvMatchOptions", 29, 1));
+                Assert.Equal(save.Referees[0].Params.Name, Cell(dlg, "dgvMatchOptions", 29, 2));
+                Assert.Equal("7", Cell(dlg, "dgvMatchOptions", 35, 2));
+            }
+            save.MatchOptions_Tournament[6][29] = 1;
+            save.MatchOptions_League[6][29] = 0;
+            using (MatchOptionsDialog dlg = new MatchOptionsDialog())
+            {
+                ComboBox rules = Get<ComboBox>(dlg, "comboBoxBattleRule");
+                Assert.Equal(Program.Resource_GetString("MatchOptionsDialog_S1Rules"), rules.Items[6]);
+                rules.SelectedIndex = 6;
+                Assert.Equal(save.Referees[0].Params.Name, Cell(dlg, "dgvMatchOptions", 29, 2));
+                Assert.Equal(Program.Resource_GetString("DefaultRefereeName"), Cell(dlg, "dgvMatchOptions", 29, 3));
+            }
+            save.SaveDataVersion = 0; // S1 rules exist only in S2 saves
+            using (MatchOptionsDialog dlg = new MatchOptionsDialog())
+                Assert.Equal(6, Get<ComboBox>(dlg, "comboBoxBattleRule").Items.Count);
+        }
+
+        [Fact]
+        public void Options_ChangesApplyAndSurviveSave()
+        {
+            SaveData save = LoadSample();
+            using (OptionsDialog dlg = new OptionsDialog())
+            {
+                Get<NumericUpDown>(dlg, "nudVolumeSFX").Value = 3;
+                Choose(dlg, "comboBoxLanguage", 0);
+                Choose(dlg, "comboBoxResolution", 5);
+            }
+            SaveData back = SaveAndReopen(save);
+            Assert.Equal(3, back.Options.Volume_SoundEffects);
+            Assert.Equal(Language.Japanese, back.Options.DisplayLanguage);
+            Assert.Equal(5, back.Options.ScreenSize);
+        }
+
+        [Fact]
+        public void ViewDialogs_ShowTheSavesValues()
+        {
+            SaveData save = LoadSample();
+            using (ControlsDialog dlg = new ControlsDialog())
+            {
+                Assert.Equal(string.Concat(save.GamepadControls[0].GUID.Select(b => b.ToString("X2"))), Get<TextBox>(dlg, "textBoxControllerGUID").Text);
+                Assert.Equal(string.Format(Program.Resource_GetString("ControlsDialog_ButtonEntry"), save.GamepadControls[0].RemapData[6]), Cell(dlg, "dgvControllerControls", 6, 2));
+                Assert.Equal(string.Format("{0} (0x{0:X})", save.KeyboardControls[14]), Cell(dlg, "dgvKeyboardControls", 14, 2));
+            }
+            using (AchievementDialog dlg = new AchievementDialog())
+                Assert.Equal(save.Achievements, Enumerable.Range(0, 32).Select(i => (bool)Cell(dlg, "dgvAchievements", i, 1)));
+            using (MissionDialog dlg = new MissionDialog())
+                Assert.Equal(save.MissionClearStatus.Select(MissionData.ClearRankString), Enumerable.Range(0, 56).Select(i => (string)Cell(dlg, "dgvMissionStatus", i, 1)));
+            using (OnlineRecordDialog dlg = new OnlineRecordDialog())
+            {
+                Assert.Equal(save.OnlineRecord.ProWres_Manual + "%", Get<Label>(dlg, "labelProWresRatingPlayer").Text);
+                Assert.Equal(save.OnlineRecord.Shoot_Logic[2].ToString(), Get<Label>(dlg, "labelCementCPUDraws").Text);
+            }
+            using (StatisticsDialog dlg = new StatisticsDialog())
+            {
+                Assert.Equal(save.Stats.EditRingNum, Cell(dlg, "dgvStatistics", 1, 1));
+                Assert.Equal(string.Format(Program.Resource_GetString("StatisticsDialog_RealCount"), save.EditRings.Count), Cell(dlg, "dgvStatistics", 1, 2));
+            }
+        }
+    }
+}
