@@ -189,13 +189,13 @@ namespace WorldSaveTool
             int chunkCount = 0;
             foreach (SaveDataChunk c in sd.SaveDataChunkIndex)
             {
-                if (c != null) chunkCount++;
+                if (c.StartOffset != 0) chunkCount++;
             }
             sb.AppendLine(string.Format(Program.Resource_GetString("InfoDump_Header_NumChunks"), chunkCount));
             for (int i = 0; i < sd.SaveDataChunkIndex.Length; i++)
             {
                 SaveDataChunk c = sd.SaveDataChunkIndex[i];
-                if (c == null) continue;
+                if (c.StartOffset == 0) continue;
                 sb.Append(string.Format(Program.Resource_GetString("InfoDump_Header_ChunkEntry"), i, SaveDataChunk.GetChunkTypeString(c.ChunkType), c.ChunkVersion, c.StartOffset));
                 if (c.ChunkVersion == current.SaveDataChunkIndex[i].ChunkVersion)
                 {

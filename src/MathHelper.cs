@@ -90,9 +90,9 @@ namespace WorldSaveTool
             // 11 7/8.
             if (inchRemainder2 >= 0.875f) { inchRemainderAns = " " + Convert.ToChar(0x215E).ToString(); } // 7/8
 
-            // Use inch2 to hide whatever inch-fragment we may or may not have calculated out.
-            // Just say the inches are inside parenthesis.
-            return String.Format("{0}'{3}\" ({0}'{1}{2}\")", feet, inchRemainder1, inchRemainderAns, inch2);
+            // Use inch2 to hide whatever inch-fragment we may or may not have calculated out; 12
+            // rounded inches carry into the feet. Just say the inches are inside parenthesis.
+            return String.Format("{4}'{3}\" ({0}'{1}{2}\")", feet, inchRemainder1, inchRemainderAns, inch2 % 12, feet + inch2 / 12);
         }
 
         //==============================================================================

@@ -34,7 +34,7 @@ namespace WorldSaveTool
                 else { dgvMissionStatus.Rows[i].Cells[0].Value = i + 1 - 6; }
 
                 dgvMissionStatus.Rows[i].Cells[1].Value = MissionData.ClearRankString(Program.CurrentSaveData.MissionClearStatus[i]);
-                // A None rank keeps the grid's default style, so it still shows the grey
+                // A NotCleared rank keeps the grid's default style, so it still shows the grey
                 // alternating background; each other rank gets its own colour.
                 if (Program.CurrentSaveData.MissionClearStatus[i] != MissionClearRank.NotCleared)
                 {

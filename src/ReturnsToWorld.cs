@@ -16,6 +16,8 @@ namespace WorldSaveTool
         {
             dst.Params.Name1 = src.WrestlerName;
             dst.Params.Name2 = "";
+            // The writer throws on null strings, so every name field is set.
+            dst.Params.Nickname = "";
             dst.Params.NameDelimiter = "";
 
             usedRemovedVoice = !Enum.IsDefined(typeof(WrestlerVoiceTypes), src.Voice);

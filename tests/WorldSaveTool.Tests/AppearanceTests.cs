@@ -15,7 +15,12 @@ namespace WorldSaveTool.Tests
         static Queue<Tuple<Func<Form, bool>, Action<Form>>> Pending = new Queue<Tuple<Func<Form, bool>, Action<Form>>>();
         [ThreadStatic] static Timer Ticker;
 
-        static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+        static T Get<T>(object o, string name)
+        {
+            Type t = o.GetType();
+            while (t.GetField(name, Any) == null) t = t.BaseType;
+            return (T)t.GetField(name, Any).GetValue(o);
+        }
         static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, Any).Invoke(o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
@@ -30,7 +35,13 @@ namespace WorldSaveTool.Tests
             Ticker.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (Pending.Count > 0 && f.Visible && Pending.Peek().Item1(f)) { Pending.Dequeue().Item2(f); return; }
+                    if (Pending.Count > 0 && f.Visible && Pending.Peek().Item1(f))
+                    {
+                        // Run outside the tick, so a dialog the action opens gets ticks too.
+                        var act2 = Pending.Dequeue().Item2;
+                        f.BeginInvoke((Action)(() => act2(f)));
+                        return;
+                    }
             };
             Ticker.Start();
         }
@@ -49,13 +60,17 @@ namespace WorldSaveTool.Tests
             });
         }
 
-        static string TempPath(string ext) { return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ext); }
+        // A folder of its own, so the file dialogs list no images (Mono's thumbnail thread can
+        // crash when a dialog closes quickly).
+        static readonly string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "appearance-tests")).FullName;
+        static string TempPath(string ext) { return Path.Combine(Dir, Guid.NewGuid().ToString("N") + ext); }
 
         static AppearanceDialog Open(int wrestler, bool referee = false)
         {
             var save = new SaveData();
             save.Load(Path.Combine(Path.GetDirectoryName(typeof(AppearanceTests).Assembly.Location), "data", "savedata.dat"));
             Program.CurrentSaveData = save;
+            ProgramOptions.Set_LoadPath_AppearanceExport(Dir);
             Pending.Clear();
             return new AppearanceDialog(save.EditWrestlers[wrestler].Appearance, referee);
         }

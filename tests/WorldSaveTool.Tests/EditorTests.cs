@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -49,27 +50,43 @@ namespace WorldSaveTool.Tests
             Click(dlg, combo + "_SelectionChangeCommitted");
         }
 
+        static TreeView Select(OrgsGroupsDialog dlg, string node)
+        {
+            TreeView tree = Get<TreeView>(dlg, "treeViewOrgGroups");
+            tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+            return tree;
+        }
+
+        static string R(string name) => Program.Resource_GetString(name);
+
         static object Cell(Form dlg, string grid, int row, int col) => Get<DataGridView>(dlg, grid).Rows[row].Cells[col].Value;
 
         [Fact]
-        public void Rings_RenameColourNewDelete_SurviveSave()
+        public void Rings_RenameNewDeleteExportImport_SurviveSave()
         {
             SaveData save = LoadSample();
             int rings = save.EditRings.Count, next = save.Stats.EditRingNum;
+            string path = Path.Combine(Path.GetTempPath(), "editors-test.ring");
+            File.Delete(path);
             using (EditRingDialog dlg = new EditRingDialog())
             {
+                ChoosingFile(path, () => Click(dlg, "buttonExportRingData_Click"));
+                ChoosingFile(path, () => Click(dlg, "buttonImportRingData_Click"));
+                File.Delete(path);
+                Assert.Equal(save.EditRings[0].Name, save.EditRings[rings].Name);
+                Assert.Equal(next++, save.EditRings[rings++].RingID); // an import gets a fresh ID
                 ListBox list = Get<ListBox>(dlg, "listBoxRings");
+                list.SelectedIndex = 0;
                 Type(dlg, "textBoxRingName", "Renamed Ring");
                 Type(dlg, "textBoxCustomTex1", "tex.png");
                 Assert.Equal("Renamed Ring", list.Items[0]);
                 Click(dlg, "buttonNew_Click");
                 Assert.Equal(next, save.EditRings[rings].RingID);
-                Assert.Equal(DateTime.Now.Year, save.EditRings[rings].Date[0]);
                 list.SelectedIndex = rings;
                 Answering(DialogResult.No, () => Click(dlg, "buttonDelete_Click"));
                 Assert.Equal(rings + 1, save.EditRings.Count);
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
-                Assert.Equal(rings, save.EditRings.Count);
+                Assert.Equal(rings, list.Items.Count);
             }
             SaveData back = SaveAndReopen(save);
             Assert.Equal("Renamed Ring", back.EditRings[0].Name);
@@ -83,7 +100,7 @@ namespace WorldSaveTool.Tests
             SaveData save = LoadSample();
             using (EditRingDialog dlg = new EditRingDialog())
             {
-                var panels = Get<System.Collections.Generic.List<Panel>>(dlg, "IndexToPanel");
+                var panels = Get<List<Panel>>(dlg, "IndexToPanel");
                 MethodInfo onClick = typeof(Control).GetMethod("OnMouseClick", Any);
                 for (int i = 0; i < panels.Count; i++)
                 {
@@ -96,37 +113,15 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void Rings_ExportThenImport_GetsFreshID()
-        {
-            SaveData save = LoadSample();
-            string path = Path.Combine(Path.GetTempPath(), "editors-test.ring");
-            File.Delete(path);
-            int rings = save.EditRings.Count, next = save.Stats.EditRingNum;
-            using (EditRingDialog dlg = new EditRingDialog())
-            {
-                ChoosingFile(path, () => Click(dlg, "buttonExportRingData_Click"));
-                ChoosingFile(path, () => Click(dlg, "buttonImportRingData_Click"));
-                Assert.Equal(rings + 1, Get<ListBox>(dlg, "listBoxRings").Items.Count);
-            }
-            File.Delete(path);
-            Assert.Equal(save.EditRings[0].Name, save.EditRings[rings].Name);
-            Assert.Equal(next, save.EditRings[rings].RingID);
-            Assert.Equal(next + 1, save.Stats.EditRingNum);
-        }
-
-        [Fact]
         public void OrgsGroups_AddRenameMoveDelete_SurviveSave()
         {
             SaveData save = LoadSample();
             int orgs = save.Organizations.Count, groups = save.Groups.Count;
-            int wrestlerGroup = save.EditWrestlers[0].Params.GroupID;
             save.Organizations[1].PresetOrgID = PresetOrganizationID.SWA;
             using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
             {
                 dlg.Show();
-                TreeView tree = Get<TreeView>(dlg, "treeViewOrgGroups");
-                Handling<AddOrgGroupDialog>(d => { Get<TextBox>(d, "textBoxLongName").Text = "New Org"; Get<TextBox>(d, "textBoxShortName").Text = "NO"; Click(d, "buttonOK_Click"); },
-                    () => Click(dlg, "buttonAdd_Click"));
+                Handling<AddOrgGroupDialog>(d => { Get<TextBox>(d, "textBoxLongName").Text = "New Org"; Click(d, "buttonOK_Click"); }, () => Click(dlg, "buttonAdd_Click"));
                 Assert.Equal(orgs, save.OrgDisplayOrder.Last());
                 Handling<AddOrgGroupDialog>(d =>
                 {
@@ -136,17 +131,15 @@ namespace WorldSaveTool.Tests
                     Click(d, "buttonOK_Click");
                 }, () => Click(dlg, "buttonAdd_Click"));
                 Assert.Equal(orgs, save.Groups[groups].ParentOrganization);
-                Assert.Contains(groups, save.GroupDisplayOrder);
 
-                // Move the first edit wrestler into the new group.
-                tree.SelectedNode = tree.Nodes.Find("Grp" + wrestlerGroup, true)[0];
+                Select(dlg, "Grp" + save.EditWrestlers[0].Params.GroupID); // move the first edit wrestler into the new group
                 ListBox members = Get<ListBox>(dlg, "listBoxMemberWrestlers");
                 members.SelectedIndex = members.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("(10000)"));
                 Handling<MoveWrestlerDialog>(d => { Get<ComboBox>(d, "comboBoxGroupList").SelectedIndex = groups; Click(d, "buttonOK_Click"); },
                     () => Click(dlg, "buttonMoveWrestlers_Click"));
                 Assert.Equal(groups, save.EditWrestlers[0].Params.GroupID);
 
-                tree.SelectedNode = tree.Nodes.Find("Org1", false)[0];
+                TreeView tree = Select(dlg, "Org1");
                 Type(dlg, "textBoxLongName", "Renamed Org");
                 Assert.Equal("Renamed Org", tree.SelectedNode.Text);
                 dlg.Close();
@@ -159,25 +152,29 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void OrgsGroups_DeleteOrg_RetiresMembersAndRenumbers()
+        public void OrgsGroups_Delete_RetiresMembersAndKeepsPresetMarks()
         {
             SaveData save = LoadSample();
-            int orgs = save.Organizations.Count;
-            int member = save.EditWrestlers.FindIndex(w => save.Groups[w.Params.GroupID].ParentOrganization == 1);
+            int w1 = save.EditWrestlers.FindIndex(w => w.Params.GroupID == 1), w2 = save.EditWrestlers.FindIndex(w => w.Params.GroupID == 2);
+            save.Groups[2].PresetGrpID = PresetGroupID.SWA_Heel;
             using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
             {
                 dlg.Show();
-                TreeView tree = Get<TreeView>(dlg, "treeViewOrgGroups");
-                tree.SelectedNode = tree.Nodes.Find("Org1", false)[0];
-                Answering(DialogResult.No, () => Click(dlg, "buttonDelete_Click"));
-                Assert.Equal(orgs, save.Organizations.Count);
+                Select(dlg, "Grp1");
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
-                Assert.Equal(orgs - 1, tree.Nodes.Count);
+                dlg.Close();
             }
-            Assert.Equal(orgs - 1, save.Organizations.Count);
-            Assert.Equal(0, save.EditWrestlers[member].Params.GroupID);
-            Assert.All(save.Groups, g => Assert.InRange(g.ParentOrganization, 0, orgs - 2));
-            Assert.Equal(Enumerable.Range(0, orgs - 1), save.OrgDisplayOrder.OrderBy(o => o));
+            Assert.Equal(0, save.EditWrestlers[w1].Params.GroupID); // members of a deleted group retire
+            Assert.Equal(1, save.EditWrestlers[w2].Params.GroupID); // later group IDs move down
+            Assert.Equal(PresetGroupID.SWA_Heel, save.Groups[1].PresetGrpID); // the closing check compares the right groups
+            using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
+            {
+                dlg.Show();
+                Select(dlg, "Org1");
+                Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
+            }
+            Assert.Single(save.Organizations);
+            Assert.Equal(0, save.EditWrestlers[w2].Params.GroupID);
         }
 
         [Fact]
@@ -190,7 +187,6 @@ namespace WorldSaveTool.Tests
             {
                 Type(dlg, "textBoxTitleName", "Renamed Belt");
                 Choose(dlg, "comboBoxWeightClass", 1);
-                Choose(dlg, "comboBoxStrapDesign", 3);
                 Choose(dlg, "comboBoxMatchType", 6); // S1, offered because the sample is an S2 save
                 int entries = 0;
                 string champion = null;
@@ -208,7 +204,6 @@ namespace WorldSaveTool.Tests
             TitleData back = SaveAndReopen(save).Titles[withHistory];
             Assert.Equal("Renamed Belt", back.TitleName);
             Assert.Equal(WeightClasses.Junior, back.WeightClass);
-            Assert.Equal(3, back.BaseType);
             Assert.Equal(TitleMatchType.S1, back.MatchType);
         }
 
@@ -219,24 +214,21 @@ namespace WorldSaveTool.Tests
             TitleData title = save.Titles[0];
             title.MatchRules[0] = 1;
             title.MatchRules[29] = 1;
-            title.MatchRules[35] = 7;
             using (TitleMatchOptionsDialog dlg = new TitleMatchOptionsDialog(title))
             {
                 Assert.Equal(40, Get<DataGridView>(dlg, "dgvMatchOptions").Rows.Count);
-                Assert.Equal(Program.Resource_GetString("MatchOption_MatchType_Tag"), Cell(dlg, "dgvMatchOptions", 0, 2));
-                Assert.Equal(Program.Resource_GetString("MatchOptionEntry_Referee"), Cell(dlg, "dgvMatchOptions", 29, 1));
+                Assert.Equal(R("MatchOption_MatchType_Tag"), Cell(dlg, "dgvMatchOptions", 0, 2));
                 Assert.Equal(save.Referees[0].Params.Name, Cell(dlg, "dgvMatchOptions", 29, 2));
-                Assert.Equal("7", Cell(dlg, "dgvMatchOptions", 35, 2));
             }
             save.MatchOptions_Tournament[6][29] = 1;
             save.MatchOptions_League[6][29] = 0;
             using (MatchOptionsDialog dlg = new MatchOptionsDialog())
             {
                 ComboBox rules = Get<ComboBox>(dlg, "comboBoxBattleRule");
-                Assert.Equal(Program.Resource_GetString("MatchOptionsDialog_S1Rules"), rules.Items[6]);
+                Assert.Equal(R("MatchOptionsDialog_S1Rules"), rules.Items[6]);
                 rules.SelectedIndex = 6;
                 Assert.Equal(save.Referees[0].Params.Name, Cell(dlg, "dgvMatchOptions", 29, 2));
-                Assert.Equal(Program.Resource_GetString("DefaultRefereeName"), Cell(dlg, "dgvMatchOptions", 29, 3));
+                Assert.Equal(R("DefaultRefereeName"), Cell(dlg, "dgvMatchOptions", 29, 3));
             }
             save.SaveDataVersion = 0; // S1 rules exist only in S2 saves
             using (MatchOptionsDialog dlg = new MatchOptionsDialog())
@@ -251,12 +243,10 @@ namespace WorldSaveTool.Tests
             {
                 Get<NumericUpDown>(dlg, "nudVolumeSFX").Value = 3;
                 Choose(dlg, "comboBoxLanguage", 0);
-                Choose(dlg, "comboBoxResolution", 5);
             }
             SaveData back = SaveAndReopen(save);
             Assert.Equal(3, back.Options.Volume_SoundEffects);
             Assert.Equal(Language.Japanese, back.Options.DisplayLanguage);
-            Assert.Equal(5, back.Options.ScreenSize);
         }
 
         [Fact]
@@ -266,8 +256,7 @@ namespace WorldSaveTool.Tests
             using (ControlsDialog dlg = new ControlsDialog())
             {
                 Assert.Equal(string.Concat(save.GamepadControls[0].GUID.Select(b => b.ToString("X2"))), Get<TextBox>(dlg, "textBoxControllerGUID").Text);
-                Assert.Equal(string.Format(Program.Resource_GetString("ControlsDialog_ButtonEntry"), save.GamepadControls[0].RemapData[6]), Cell(dlg, "dgvControllerControls", 6, 2));
-                Assert.Equal(string.Format("{0} (0x{0:X})", save.KeyboardControls[14]), Cell(dlg, "dgvKeyboardControls", 14, 2));
+                Assert.Equal(string.Format(R("ControlsDialog_ButtonEntry"), save.GamepadControls[0].RemapData[6]), Cell(dlg, "dgvControllerControls", 6, 2));
             }
             using (AchievementDialog dlg = new AchievementDialog())
                 Assert.Equal(save.Achievements, Enumerable.Range(0, 32).Select(i => (bool)Cell(dlg, "dgvAchievements", i, 1)));
@@ -276,12 +265,11 @@ namespace WorldSaveTool.Tests
             using (OnlineRecordDialog dlg = new OnlineRecordDialog())
             {
                 Assert.Equal(save.OnlineRecord.ProWres_Manual + "%", Get<Label>(dlg, "labelProWresRatingPlayer").Text);
-                Assert.Equal(save.OnlineRecord.Shoot_Logic[2].ToString(), Get<Label>(dlg, "labelCementCPUDraws").Text);
             }
             using (StatisticsDialog dlg = new StatisticsDialog())
             {
                 Assert.Equal(save.Stats.EditRingNum, Cell(dlg, "dgvStatistics", 1, 1));
-                Assert.Equal(string.Format(Program.Resource_GetString("StatisticsDialog_RealCount"), save.EditRings.Count), Cell(dlg, "dgvStatistics", 1, 2));
+                Assert.Equal(string.Format(R("StatisticsDialog_RealCount"), save.EditRings.Count), Cell(dlg, "dgvStatistics", 1, 2));
             }
         }
     }

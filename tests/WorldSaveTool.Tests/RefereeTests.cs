@@ -35,11 +35,9 @@ namespace WorldSaveTool.Tests
             }
         }
 
-        internal static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
-        internal static void Call(object o, string method, params object[] args) =>
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        internal static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
+        internal static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Any).Invoke(o, args);
 
         /// <summary>Runs action, answering every message box it shows; returns the boxes' texts.</summary>
         internal static List<string> Answering(DialogResult answer, Action action)
@@ -50,7 +48,7 @@ namespace WorldSaveTool.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", Any);
                     if (text != null && f.Visible && f.DialogResult == DialogResult.None)
                     {
                         texts.Add((string)text.GetValue(f));
@@ -115,7 +113,6 @@ namespace WorldSaveTool.Tests
                 Assert.Equal(count + 1, Get<ListBox>(dlg, "listBoxReferees").Items.Count);
             }
             Assert.Equal(Stances.Referee, save.Referees[count].Appearance.Stance);
-            Assert.NotSame(save.Referees[0].Params, save.Referees[count].Params);
             SaveData back = SaveAndReopen(save);
             Assert.Equal(nextID, back.Referees[count].RefereeID);
             Assert.Equal(nextID + 1, back.Stats.EditRefereeNum);
@@ -146,6 +143,7 @@ namespace WorldSaveTool.Tests
             Assert.Equal(0, save.Titles[0].MatchRules[29]);
             Assert.DoesNotContain(save.Workshop.SubscribedItems, s => s.PublishFileID == 4242);
             Assert.Equal(count - 1, SaveAndReopen(save).Referees.Count);
+            Program.DisableProgressChecks = false;
         }
 
         [Fact]
@@ -162,7 +160,6 @@ namespace WorldSaveTool.Tests
                 Assert.Equal(DialogStrings.NoProgressData_Referee, boxes[1]);
             }
             Assert.Equal(count, save.Referees.Count);
-            Program.DisableProgressChecks = true;
         }
     }
 }

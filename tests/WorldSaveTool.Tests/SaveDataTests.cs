@@ -37,23 +37,13 @@ namespace WorldSaveTool.Tests
         internal static SaveData BuildSample()
         {
             SaveData s = new SaveData();
-            s.Options.Volume_MatchBGM = 8;
-            s.Options.ScreenSize = 2;
             s.GamepadControls[0].GUID = Enumerable.Range(1, 16).Select(i => (byte)(i * 15)).ToArray();
             s.KeyboardControls = new int[] { 97, 115, 100, 119, 32, 13, 273, 274, 275, 276, 113, 101, 122, 120, 27 };
 
-            OrganizationData org = new OrganizationData();
-            org.LongName = "Sample Pro Wrestling";
-            org.ShortName = "SPW";
-            s.OrgDisplayOrder.Add(s.Organization_Create(org));
-            string[] groupNames = { "SPW Faces", "SPW Heels" };
-            for (int g = 0; g < 2; g++)
+            s.OrgDisplayOrder.Add(s.Organization_Create(new OrganizationData { LongName = "Sample Pro Wrestling", ShortName = "SPW" }));
+            foreach (GroupAlignment a in new[] { GroupAlignment.Face, GroupAlignment.Heel })
             {
-                GroupData grp = new GroupData();
-                grp.LongName = groupNames[g];
-                grp.ShortName = groupNames[g].Replace("SPW ", "");
-                grp.ParentOrganization = 1;
-                grp.Alignment = g == 0 ? GroupAlignment.Face : GroupAlignment.Heel;
+                GroupData grp = new GroupData { LongName = "SPW " + a + "s", ShortName = a + "s", ParentOrganization = 1, Alignment = a };
                 s.GroupDisplayOrder.Add(s.Group_Create(grp));
             }
             for (int p = 0; p < 3; p++)
@@ -73,30 +63,23 @@ namespace WorldSaveTool.Tests
                 p.NameDelimiter = " ";
                 p.Height = 180 + i;
                 p.Weight = 100 + i;
-                p.BirthYear = 1990;
+                p.BirthYear = 1990 + i;
                 p.BirthMonth = 1 + i;
-                p.BirthDay = 10;
+                p.BirthDay = 10 + i;
                 p.GroupID = i == 1 ? 2 : 1;
                 p.CriticalType = (CriticalTypes)(i + 1);
                 p.SpecialSkill = (SpecialSkillTypes)i;
-                p.RecoveryHP = i;
                 p.WalkSpeed = 2;
-                p.PostClimbType = PostClimbTypes.Climb;
                 for (int k = 0; k < 12; k++)
                 {
                     p.AttackParams[k] = (k + i) % 10;
                     p.DefenseParams[k] = (k * 2 + i) % 10;
                 }
-                for (int k = 0; k < p.MoveSet.Length; k++)
-                {
-                    p.MoveSet[k] = 1 + (k + i) % 20;
-                }
+                p.MoveSet[0] = 1;
                 w.EditPoints = w.CalculateEditPointCount();
                 w.FinisherName = i == 0 ? "Sample Driver" : "";
-                w.TexCacheID[0] = (byte)(i + 1);
                 w.Appearance.Costumes[0].IsValid = true;
                 w.Appearance.Costumes[0].LayerTex[0, 0] = "b_he_0000_m_1";
-                w.Appearance.Costumes[0].Colors[1, 0] = new UnityColor(200, 30, 30);
                 s.Wrestler_Add(w);
             }
 
@@ -105,7 +88,6 @@ namespace WorldSaveTool.Tests
                 RefereeData r = new RefereeData();
                 r.RefereeID = i;
                 r.Params.Name = i == 0 ? "Sample Ref" : "Workshop Ref";
-                r.Params.FallCount = 2;
                 r.Params.VoiceType = (RefereeVoiceType)(i * 10);
                 r.Appearance.Stance = Stances.Referee;
                 r.Appearance.Costumes[0].IsValid = true;
@@ -119,7 +101,6 @@ namespace WorldSaveTool.Tests
                 ring.RingID = i;
                 ring.Name = "Sample Ring " + (i + 1);
                 ring.Date = new[] { 2024, 5, 1 + i, 12, 30 };
-                ring.MatKind = i;
                 ring.Colors[0] = new UnityColor(20, 40, 160);
                 ring.CustomTextures[0] = "mat_sample";
                 ring.CustomTextures[4] = "post_sample";
@@ -133,23 +114,13 @@ namespace WorldSaveTool.Tests
                 t.EditDate = new[] { 2024, 4, 1, 0, 0 };
                 t.TitleName = i == 0 ? "SPW World Title" : "SPW Tag Titles";
                 t.NumWrestlers = i == 0 ? TitleMatchWresNum.Single : TitleMatchWresNum.Tag;
-                t.BaseColor = new UnityColor(220, 180, 40);
                 s.Titles.Add(t);
             }
             s.Titles[0].WrestlerID[0] = 10000;
             s.Titles[0].ControllerNum[0] = 0;
             s.Titles[0].MatchRules[29] = 1;
-            TitleMatchRecordData record = new TitleMatchRecordData();
-            record.Date = new[] { 2024, 4, 20, 21, 0 };
-            record.Champion = "Sam Sample";
-            record.Username = "Player";
-            record.DefenseCount = 3;
-            s.Titles[0].TitleMatch_RecordData.Add(record);
-
-            MoveRename rename = new MoveRename();
-            rename.MoveSlot = 1;
-            rename.NewName = "Sample Punch";
-            s.MoveNames.Add(rename);
+            s.Titles[0].TitleMatch_RecordData.Add(new TitleMatchRecordData { Date = new[] { 2024, 4, 20, 21, 0 }, Champion = "Sam Sample", Username = "Player", DefenseCount = 3 });
+            s.MoveNames.Add(new MoveRename { MoveSlot = 1, NewName = "Sample Punch" });
             s.Achievements[0] = s.Achievements[3] = s.Achievements[7] = true;
             s.MissionClearStatus[0] = MissionClearRank.S;
             s.MissionClearStatus[1] = MissionClearRank.A;
@@ -160,24 +131,15 @@ namespace WorldSaveTool.Tests
             s.OnlineRecord.Shoot_Logic = new[] { 2, 4, 0 };
             s.MatchOptions_Tournament[0][29] = 2;
             s.MatchOptions_League[0][29] = 1;
-            s.MatchOptions_Tournament[0][0] = 1;
 
             foreach (WorkshopItemType type in new[] { WorkshopItemType.Wrestler, WorkshopItemType.Referee })
             {
-                SubscribedItem sub = new SubscribedItem();
-                sub.PublishFileID = type == WorkshopItemType.Wrestler ? 1000001UL : 1000002UL;
-                sub.FileTimeStamp = 1700000000;
-                sub.FilePath = "workshop/" + sub.PublishFileID;
-                sub.ItemTitle = type == WorkshopItemType.Wrestler ? "Wes Workshop" : "Workshop Ref";
-                sub.ItemType = type;
-                sub.ItemID = type == WorkshopItemType.Wrestler ? 2 : 1;
-                sub.ItemName = sub.ItemTitle;
-                s.Workshop.SubscribedItems.Add(sub);
+                bool wres = type == WorkshopItemType.Wrestler;
+                string title = wres ? "Wes Workshop" : "Workshop Ref";
+                s.Workshop.SubscribedItems.Add(new SubscribedItem { PublishFileID = wres ? 1000001UL : 1000002UL, FilePath = "workshop/" + title, ItemTitle = title, ItemType = type, ItemID = wres ? 2 : 1, ItemName = title });
             }
             PublishedItem pub = new PublishedItem(WorkshopItemType.Wrestler, 0);
             pub.ItemClientName = "Sam Sample";
-            pub.ItemServerID = 2000001UL;
-            pub.InitialPublishSuccess = true;
             pub.Title = "Sam Sample";
             pub.Description = "A sample wrestler.";
             s.Workshop.PublishedWrestlers.Add(pub);

@@ -9,13 +9,18 @@ using Xunit;
 
 namespace WorldSaveTool.Tests
 {
+    [Collection("ProgramState")]
     public class WrestlerTests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        static Queue<Tuple<Func<Form, bool>, Action<Form>>> Pending = new Queue<Tuple<Func<Form, bool>, Action<Form>>>();
-        [ThreadStatic] static Timer Ticker;
+        static Queue<Func<Form, bool>> Pending = new Queue<Func<Form, bool>>();
 
-        static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+        static T Get<T>(object o, string name)
+        {
+            Type t = o.GetType();
+            while (t.GetField(name, Any | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            return (T)t.GetField(name, Any | BindingFlags.DeclaredOnly).GetValue(o);
+        }
         static void Call(object o, string name) { o.GetType().GetMethod(name, Any).Invoke(o, new object[] { null, EventArgs.Empty }); }
 
         // Opens the sample save and the wrestler dialog as Edit > Wrestlers does, with wrestler i selected.
@@ -42,19 +47,20 @@ namespace WorldSaveTool.Tests
             Program.CurrentSaveData.Load(path);
         }
 
-        // Runs act on the next modal form (of this thread) that match accepts, from a timer that
-        // ticks inside the handler's modal loop.
+        // Runs act on the next modal form of this thread that match accepts, from a timer ticking in
+        // the handler's modal loop; one timer per step, as a timer does not tick inside its own act.
         static void Then(Func<Form, bool> match, Action<Form> act)
         {
-            Pending.Enqueue(Tuple.Create(match, act));
-            if (Ticker != null) return;
-            Ticker = new Timer { Interval = 50 };
-            Ticker.Tick += (s, e) =>
+            Func<Form, bool> step = f => match(f);
+            Pending.Enqueue(step);
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (Pending.Count > 0 && f.Visible && !f.InvokeRequired && Pending.Peek().Item1(f)) { Pending.Dequeue().Item2(f); return; }
+                    if (Pending.Count > 0 && Pending.Peek() == step && f.Visible && !f.InvokeRequired && match(f))
+                    { Pending.Dequeue(); t.Dispose(); act(f); return; }
             };
-            Ticker.Start();
+            t.Start();
         }
 
         static void Then<T>(Action<T> act) where T : Form { Then(f => f is T, f => act((T)f)); }
@@ -227,12 +233,18 @@ namespace WorldSaveTool.Tests
             var dlg = Open(0);
             int n = Program.CurrentSaveData.EditWrestlers.Count;
             string next = W(1).Params.GetDisplayName();
+            // Sample wrestler 0 is published and holds the first title; wrestler 2 is subscribed.
             Answer("Yes");
+            var champ = Answer("OK");
             Call(dlg, "buttonDeleteWrestler_Click");
+            Assert.Single(champ);
             Assert.Equal(n - 1, Get<ListBox>(dlg, "listBoxEditWrestlerList").Items.Count);
             Reopen();
             Assert.Equal(n - 1, Program.CurrentSaveData.EditWrestlers.Count);
             Assert.Equal(next, W(0).Params.GetDisplayName());
+            Assert.False(Program.CurrentSaveData.Titles[0].IsWrestlerIDChampion(10000));
+            Assert.Empty(Program.CurrentSaveData.Workshop.PublishedWrestlers);
+            Assert.Equal(n - 2, Program.CurrentSaveData.Workshop.GetSubscribedWrestlers()[0].ItemID);
         }
 
         [Fact]
