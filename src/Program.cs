@@ -32,7 +32,14 @@ namespace WorldSaveTool
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(Start());
+        }
 
+        /// <summary>
+        /// Loads the settings, the author databases and the game DLL, then makes the main window.
+        /// </summary>
+        static MainForm Start()
+        {
             try
             {
                 ProgramOptions.Load();
@@ -61,7 +68,7 @@ namespace WorldSaveTool
                 }
             }
 
-            Application.Run(new MainForm());
+            return new MainForm();
         }
 
         /// <summary>

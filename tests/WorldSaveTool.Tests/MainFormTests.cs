@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static WorldSaveTool.Tests.RefereeTests;
@@ -13,6 +14,21 @@ namespace WorldSaveTool.Tests
         static ToolStripMenuItem Item(MainForm f, string name) => Get<ToolStripMenuItem>(f, name);
 
         [Fact]
+        public void Start_LoadsTheAuthorFilesWithoutError_AndShowsNoFileLoaded()
+        {
+            Program.CurrentSaveData = null;
+            MainForm f = null;
+            var boxes = Answering(DialogResult.OK, () => f = (MainForm)typeof(Program).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
+            using (f)
+            {
+                Assert.Empty(boxes);
+                Assert.Equal(Program.Resource_GetString("MainForm_NoFileLoaded"), Get<Label>(f, "labelStatus").Text);
+                Assert.False(Item(f, "menuFileSave").Enabled);
+                Assert.True(Item(f, "menuFileOpen").Enabled);
+            }
+        }
+
+        [Fact]
         public void OpenSave_EnablesEditors_AndProgressViewsWaitForAProgressFile()
         {
             Program.CurrentSaveData = null;
@@ -20,8 +36,6 @@ namespace WorldSaveTool.Tests
             using (MainForm f = new MainForm())
             {
                 Assert.False(Item(f, "menuEditWrestlers").Enabled);
-                Assert.Equal(Program.Resource_GetString("MainForm_NoFileLoaded"), Get<Label>(f, "labelStatus").Text);
-
                 Call(f, "OpenSaveData", Data("savedata.dat"));
                 Assert.Equal(Data("savedata.dat"), Program.CurrentSaveData.Path);
                 Assert.True(Item(f, "menuEditWrestlers").Enabled);
