@@ -94,14 +94,10 @@ namespace WorldSaveTool
         public const int MaxVoiceID = 9;
 
         /// <summary>
-        /// Voices (type and ID) the game no longer has. Guess: the files name no such voice; the
-        /// entries stand in until the game's list is known.
+        /// Voices (type and ID) the game no longer has. It starts empty: the list is the game's data,
+        /// which the files do not hold.
         /// </summary>
-        private static Dictionary<WrestlerVoiceTypes, int[]> RemovedVoices = new Dictionary<WrestlerVoiceTypes, int[]>
-        {
-            { WrestlerVoiceTypes.American_Male3, new int[] { 9 } },
-            { WrestlerVoiceTypes.Japanese_Male2, new int[] { 9 } },
-        };
+        private static Dictionary<WrestlerVoiceTypes, int[]> RemovedVoices = new Dictionary<WrestlerVoiceTypes, int[]>();
 
         public static bool IsRemovedVoice(WrestlerVoiceTypes type, int voiceID)
         {

@@ -120,21 +120,19 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J5_SkillsWrittenBackAndPointsRecomputed_RemovedVoiceWarns()
+        public void J5_SkillsWrittenBackAndPointsRecomputed()
         {
             var dlg = Open(0);
             List<string> warning = null;
             Then<WrestlerSkillsDialog>(s =>
             {
                 Get<ComboBox>(s, "comboBoxSpecialSkill").SelectedIndex = (int)SpecialSkillTypes.Reborn;
-                Get<ComboBox>(s, "comboBoxVoiceType1").SelectedIndex = (int)WrestlerVoiceTypes.American_Male3;
-                Get<NumericUpDown>(s, "nudVoiceID1").Value = 9;
                 Get<TextBox>(s, "textBoxThemeMusicFilename").Text = "theme.ogg";
                 warning = Answer("OK");
                 Call(s, "buttonOK_Click");
             });
             Call(dlg, "buttonWrestlerSkills_Click");
-            Assert.Single(warning);
+            Assert.Empty(warning);
             Reopen();
             Assert.Equal(SpecialSkillTypes.Reborn, W(0).Params.SpecialSkill);
             Assert.Equal("theme.ogg", W(0).ThemeMusicFilename);
