@@ -138,5 +138,46 @@ namespace WorldSaveTool.Tests
                 Assert.Null(Program.CurrentSaveData);
             }
         }
+
+        [Fact]
+        public void ReloadGameDll_WithNoGameFolder_ReportsTheError()
+        {
+            string oldPath = ProgramOptions.Get_GamePath();
+            ProgramOptions.Set_GamePath(Path.Combine(Path.GetTempPath(), "no-such-game-folder"));
+            try
+            {
+                using (MainForm f = new MainForm())
+                {
+                    bool wasLoaded = GameDllHelper.IsLoaded;
+                    var boxes = Answering(DialogResult.Yes, () => Call(f, "menuToolsReloadGameDll_Click", null, EventArgs.Empty));
+                    string errorStart = Program.Resource_GetString("ReloadGameDLL_Error_Text").Split('{')[0];
+                    Assert.StartsWith(errorStart, boxes[boxes.Count - 1]);
+                    Assert.Equal(wasLoaded, Item(f, "menuToolsGameDllInfo").Enabled);
+                }
+            }
+            finally
+            {
+                ProgramOptions.Set_GamePath(oldPath);
+            }
+        }
+
+        [Fact]
+        public void Manual_WhenMissing_IsReportedWithItsPath()
+        {
+            string dir = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Manual");
+            Directory.Move(dir, dir + ".away");
+            try
+            {
+                using (MainForm f = new MainForm())
+                {
+                    var boxes = Answering(DialogResult.OK, () => Call(f, "menuHelpManual_Click", null, EventArgs.Empty));
+                    Assert.Equal(string.Format(Program.Resource_GetString("Manual_NotFound_Text"), dir.Replace("Manual", "") + Program.Resource_GetString("Manual_Location")), Assert.Single(boxes));
+                }
+            }
+            finally
+            {
+                Directory.Move(dir + ".away", dir);
+            }
+        }
     }
 }
