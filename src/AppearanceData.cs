@@ -114,10 +114,7 @@ namespace WorldSaveTool
                 for (int l = 0; l < NumLayers; l++)
                 {
                     LayerTex[i, l] = br.ReadString();
-                    Colors[i, l].a = br.ReadSingle();
-                    Colors[i, l].b = br.ReadSingle();
-                    Colors[i, l].g = br.ReadSingle();
-                    Colors[i, l].r = br.ReadSingle();
+                    Colors[i, l].ReadFromData(br);
                     HighlightIntensity[i, l] = br.ReadSingle();
                 }
             }
@@ -135,10 +132,7 @@ namespace WorldSaveTool
                 for (int l = 0; l < NumLayers; l++)
                 {
                     bw.Write(LayerTex[i, l] ?? string.Empty);
-                    bw.Write(Colors[i, l].a);
-                    bw.Write(Colors[i, l].b);
-                    bw.Write(Colors[i, l].g);
-                    bw.Write(Colors[i, l].r);
+                    Colors[i, l].WriteData(bw);
                     bw.Write(HighlightIntensity[i, l]);
                 }
             }

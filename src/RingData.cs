@@ -57,10 +57,7 @@ namespace WorldSaveTool
             CornerMatStyle = (CornerMatType)br.ReadInt32();
             foreach (UnityColor c in Colors)
             {
-                c.a = br.ReadSingle();
-                c.b = br.ReadSingle();
-                c.g = br.ReadSingle();
-                c.r = br.ReadSingle();
+                c.ReadFromData(br);
             }
             for (int i = 0; i < TextureCount(ver); i++)
             {
@@ -80,10 +77,7 @@ namespace WorldSaveTool
             bw.Write((int)CornerMatStyle);
             foreach (UnityColor c in Colors)
             {
-                bw.Write(c.a);
-                bw.Write(c.b);
-                bw.Write(c.g);
-                bw.Write(c.r);
+                c.WriteData(bw);
             }
             for (int i = 0; i < TextureCount(ver); i++)
             {

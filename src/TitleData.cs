@@ -280,6 +280,11 @@ namespace WorldSaveTool
         public void FromColor(Color c) { this.a = (float)c.A / 255; this.r = (float)c.R / 255; this.g = (float)c.G / 255; this.b = (float)c.B / 255; }
         public void DeepCopy(UnityColor src) { this.r = src.r; this.g = src.g; this.b = src.b; this.a = src.a; }
         /// <summary>
+        /// The save's colour layout: four floats in the order a, b, g, r.
+        /// </summary>
+        public void ReadFromData(BinaryReader br) { this.a = br.ReadSingle(); this.b = br.ReadSingle(); this.g = br.ReadSingle(); this.r = br.ReadSingle(); }
+        public void WriteData(BinaryWriter bw) { bw.Write(this.a); bw.Write(this.b); bw.Write(this.g); bw.Write(this.r); }
+        /// <summary>
         /// Packs RGB into 24 bits and ignores alpha. For example, r=1, g=0.5, b=0 gives
         /// 255&lt;&lt;16 | 127&lt;&lt;8 | 0 = 0xFF7F00.
         /// </summary>
