@@ -399,6 +399,77 @@ namespace WorldSaveTool
         }
 
         /// <summary>
+        /// Checks before an edit wrestler (ID = index + 10000) is deleted, here and in
+        /// WrestlerMainDialog. Returns false, changing nothing, when progress checks are on and no
+        /// progress file is loaded; otherwise it warns about the tournament and league and vacates
+        /// every title the wrestler holds. A wrestlerName selects the messages that name him.
+        /// </summary>
+        internal static bool Wrestler_CheckDelete(Int32 wrestlerID, string wrestlerName)
+        {
+            // With progress checks disabled, the tournament and league warnings are skipped
+            // entirely, but the title scan below still runs and vacates titles.
+            if (!Program.DisableProgressChecks)
+            {
+                // Deletion needs a loaded progress file to look up the current tournament and
+                // league. Without one the wrestler is left untouched, even though the user
+                // already confirmed.
+                if (Program.CurrentProgressData == null || Program.CurrentProgressData.Path == string.Empty)
+                {
+                    MessageBox.Show(DialogStrings.NoProgressData_Wrestler,
+                                    "No Progress File Loaded",
+                                    MessageBoxButtons.OK,
+                                    MessageBoxIcon.Error);
+                    return false;
+                }
+
+                // Check Tournament and League brackets
+                if (Program.CurrentProgressData.CurTournament.FindWrestler(wrestlerID))
+                {
+                    MessageBox.Show(string.Format(wrestlerName == null ? DialogStrings.WrestlerInTournament_Normal : DialogStrings.WrestlerInTournament_Named, Program.CurrentProgressData.CurTournament.Name, wrestlerName),
+                                    "Wrestler Found in Tournament",
+                                    MessageBoxButtons.OK,
+                                    MessageBoxIcon.Warning);
+                }
+                if (Program.CurrentProgressData.CurLeague.FindWrestler(wrestlerID))
+                {
+                    MessageBox.Show(string.Format(wrestlerName == null ? DialogStrings.WrestlerInLeague_Normal : DialogStrings.WrestlerInLeague_Named, Program.CurrentProgressData.CurLeague.Name, wrestlerName), 
+                                    "Wrestler Found in League", 
+                                    MessageBoxButtons.OK, 
+                                    MessageBoxIcon.Warning);
+                }
+                // Done checking two potential areas
+            }
+
+            // Check titles for wrestlerID
+            if (Program.CurrentSaveData.Titles.Count > 0)
+            {
+                // Every title is checked, so a wrestler holding several titles gets one
+                // warning per title and each of those titles is vacated.
+                foreach (TitleData item in Program.CurrentSaveData.Titles)
+                {
+                    Boolean replaceChamp = false;
+
+                    if (item.IsWrestlerIDChampion(wrestlerID))
+                    {
+                        MessageBox.Show(string.Format(wrestlerName == null ? DialogStrings.WrestlerHoldsTitle_Normal : DialogStrings.WrestlerHoldsTitle_Named, item.TitleName, wrestlerName), 
+                            "Wrestler is Champion", 
+                            MessageBoxButtons.OK, 
+                            MessageBoxIcon.Warning);
+                        replaceChamp = true;
+                    }
+
+                    if (replaceChamp)
+                    {
+                        // Each title the wrestler holds is vacated before the caller deletes
+                        // the wrestler itself.
+                        item.Vacate();
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Titles, save data and the subscription change only after the user confirms and, unless
         /// progress checks are disabled, only when a progress file is loaded.
         /// </summary>
@@ -423,67 +494,7 @@ namespace WorldSaveTool
                             MessageBoxIcon.Warning);
                 if (result == DialogResult.No) return;
 
-                // With progress checks disabled, the tournament and league warnings are skipped
-                // entirely, but the title scan below still runs and vacates titles.
-                if (!Program.DisableProgressChecks)
-                {
-                    // Deletion needs a loaded progress file to look up the current tournament and
-                    // league. Without one the wrestler is left untouched, even though the user
-                    // already confirmed.
-                    if (Program.CurrentProgressData == null || Program.CurrentProgressData.Path == string.Empty)
-                    {
-                        MessageBox.Show(DialogStrings.NoProgressData_Wrestler,
-                                        "No Progress File Loaded",
-                                        MessageBoxButtons.OK,
-                                        MessageBoxIcon.Error);
-                        return;
-                    }
-
-                    // Check Tournament and League brackets
-                    if (Program.CurrentProgressData.CurTournament.FindWrestler(wrestlerID))
-                    {
-                        MessageBox.Show(string.Format(DialogStrings.WrestlerInTournament_Normal, Program.CurrentProgressData.CurTournament.Name),
-                                        "Wrestler Found in Tournament",
-                                        MessageBoxButtons.OK,
-                                        MessageBoxIcon.Warning);
-                    }
-                    if (Program.CurrentProgressData.CurLeague.FindWrestler(wrestlerID))
-                    {
-                        MessageBox.Show(string.Format(DialogStrings.WrestlerInLeague_Normal, Program.CurrentProgressData.CurLeague.Name), 
-                                        "Wrestler Found in League", 
-                                        MessageBoxButtons.OK, 
-                                        MessageBoxIcon.Warning);
-                    }
-                    // Done checking two potential areas
-                }
-
-                // Check titles for wrestlerID
-                if (Program.CurrentSaveData.Titles.Count > 0)
-                {
-                    // Every title is checked, so a wrestler holding several titles gets one
-                    // warning per title and each of those titles is vacated.
-                    foreach (TitleData item in Program.CurrentSaveData.Titles)
-                    {
-                        Boolean replaceChamp = false;
-
-                        if (item.IsWrestlerIDChampion(wrestlerID))
-                        {
-                            MessageBox.Show(string.Format(DialogStrings.WrestlerHoldsTitle_Normal, item.TitleName), 
-                                "Wrestler is Champion", 
-                                MessageBoxButtons.OK, 
-                                MessageBoxIcon.Warning);
-                            replaceChamp = true;
-                        }
-
-                        if (replaceChamp)
-                        {
-                            // Each title the wrestler holds is vacated before the wrestler itself
-                            // is deleted below.
-                            item.Vacate();
-                        }
-                    }
-                }
-
+                if (!Wrestler_CheckDelete(wrestlerID, null)) return;
 
                 // Save data is changed first, then the subscription entry, and then the list is
                 // rebuilt from the updated SubscribedItems.

@@ -651,38 +651,8 @@ namespace WorldSaveTool
 				return;
 			}
 			
-			// As in WorkshopInfoDialog: the tournament and league checks need a progress file unless
-			// progress checks are disabled; they only warn.
-			if (!Program.DisableProgressChecks)
-			{
-				if (Program.CurrentProgressData == null || Program.CurrentProgressData.Path == string.Empty)
-				{
-					MessageBox.Show(DialogStrings.NoProgressData_Wrestler, "No Progress File Loaded",
-					                MessageBoxButtons.OK, MessageBoxIcon.Error);
-					return;
-				}
-				if (Program.CurrentProgressData.CurTournament.FindWrestler(iWresID))
-				{
-					MessageBox.Show(string.Format(DialogStrings.WrestlerInTournament_Named, Program.CurrentProgressData.CurTournament.Name, sWresName),
-					                "Wrestler Found in Tournament", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				}
-				if (Program.CurrentProgressData.CurLeague.FindWrestler(iWresID))
-				{
-					MessageBox.Show(string.Format(DialogStrings.WrestlerInLeague_Named, Program.CurrentProgressData.CurLeague.Name, sWresName),
-					                "Wrestler Found in League", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				}
-			}
-			
-			// Every title the wrestler holds is vacated before the wrestler is deleted.
-			foreach (TitleData title in Program.CurrentSaveData.Titles)
-			{
-				if (title.IsWrestlerIDChampion(iWresID))
-				{
-					MessageBox.Show(string.Format(DialogStrings.WrestlerHoldsTitle_Named, title.TitleName, sWresName),
-					                "Wrestler is Champion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					title.Vacate();
-				}
-			}
+			// The progress and title checks are WorkshopInfoDialog's; they vacate the wrestler's titles.
+			if (!WorkshopInfoDialog.Wrestler_CheckDelete(iWresID, sWresName)) { return; }
 			
 			Program.CurrentSaveData.Wrestler_Delete(iWresID);
 			
