@@ -179,7 +179,6 @@ namespace WorldSaveTool
         /// </summary>
         public static string BuildInfoDump(SaveData sd)
         {
-            SaveData current = new SaveData();
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(Program.Resource_GetString("InfoDump_MainHeader"));
             sb.AppendLine(sd.Path);
@@ -197,7 +196,7 @@ namespace WorldSaveTool
                 SaveDataChunk c = sd.SaveDataChunkIndex[i];
                 if (c.StartOffset == 0) continue;
                 sb.Append(string.Format(Program.Resource_GetString("InfoDump_Header_ChunkEntry"), i, SaveDataChunk.GetChunkTypeString(c.ChunkType), c.ChunkVersion, c.StartOffset));
-                if (c.ChunkVersion == current.SaveDataChunkIndex[i].ChunkVersion)
+                if (c.ChunkVersion == SaveData.CurChunkVersions[i])
                 {
                     sb.Append(Program.Resource_GetString("InfoDump_Current"));
                 }
@@ -316,11 +315,7 @@ namespace WorldSaveTool
         {
             if (new AuthorDBDialog().ShowDialog() == DialogResult.OK)
             {
-                string err = Program.AuthorDB.SaveAuthorDB_DefaultLocation();
-                if (!string.IsNullOrEmpty(err))
-                {
-                    MessageBox.Show(string.Format(Program.Resource_GetString("SaveError_AuthorDB_Main_Text"), err), Program.Resource_GetString("SaveError_AuthorDB_Main_Caption"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                Program.SaveAuthorDB();
             }
         }
 

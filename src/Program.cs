@@ -98,6 +98,18 @@ namespace WorldSaveTool
         }
 
         /// <summary>
+        /// Writes ExtData/AuthorDB.txt and reports a failure.
+        /// </summary>
+        public static void SaveAuthorDB()
+        {
+            string err = AuthorDB.SaveAuthorDB_DefaultLocation();
+            if (!string.IsNullOrEmpty(err))
+            {
+                MessageBox.Show(string.Format(Resource_GetString("SaveError_AuthorDB_Main_Text"), err), Resource_GetString("SaveError_AuthorDB_Main_Caption"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
         /// Returns the named string of Properties/Resources.resx, or the name itself when it is missing.
         /// </summary>
         public static string Resource_GetString(string name)

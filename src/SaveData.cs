@@ -63,7 +63,10 @@ namespace WorldSaveTool
         /// </summary>
         private int DispOrderPresetCount;
 
-        private static readonly int[] CurChunkVersions = new int[]
+        /// <summary>
+        /// The version each chunk type is written at in a new save.
+        /// </summary>
+        public static readonly int[] CurChunkVersions = new int[]
         {
             OptionSettings.CurChunkVersion, 0, 0, 0, EditWrestlerData.CurChunkVersion, RefereeData.CurChunkVersion,
             RingData.CurChunkVersion, 0, GroupData.CurChunkVersion, PresetWrestlerGroup.CurChunkVersion, 0, 0,

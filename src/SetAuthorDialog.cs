@@ -51,11 +51,7 @@ namespace WorldSaveTool
             if (addAuthor.ShowDialog() == DialogResult.OK)
             {
                 Program.AuthorDB.Authors.Add(addAuthor.AddedAuthorID, addAuthor.AddedAuthorName);
-                string err = Program.AuthorDB.SaveAuthorDB_DefaultLocation();
-                if (err != string.Empty)
-                {
-                    MessageBox.Show(string.Format(Program.Resource_GetString("SaveError_AuthorDB_Main_Text"), err), Program.Resource_GetString("SaveError_AuthorDB_Main_Caption"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                Program.SaveAuthorDB();
                 LoadAuthors(addAuthor.AddedAuthorID);
             }
         }
