@@ -93,15 +93,10 @@ namespace WorldSaveTool
         /// <summary>Highest voice ID of a voice type (IDs run 0 to this). Guess: the files hold no count.</summary>
         public const int MaxVoiceID = 9;
 
-        /// <summary>
-        /// Voices (type and ID) the game no longer has. It starts empty: the list is the game's data,
-        /// which the files do not hold.
-        /// </summary>
-        private static Dictionary<WrestlerVoiceTypes, int[]> RemovedVoices = new Dictionary<WrestlerVoiceTypes, int[]>();
-
-        public static bool IsRemovedVoice(WrestlerVoiceTypes type, int voiceID)
+        /// <summary>A voice type the game no longer has: one that WrestlerVoiceTypes does not define.</summary>
+        public static bool IsRemovedVoice(WrestlerVoiceTypes type)
         {
-            return RemovedVoices.ContainsKey(type) && Array.IndexOf(RemovedVoices[type], voiceID) >= 0;
+            return !Enum.IsDefined(typeof(WrestlerVoiceTypes), type);
         }
 
         /// <summary>

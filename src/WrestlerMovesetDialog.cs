@@ -69,7 +69,7 @@ namespace WorldSaveTool
                 this.dgvMoveset.Rows[i].Cells[0].ReadOnly = true;
 
                 this.dgvMoveset.Rows[i].Cells[1].Value = this.EditingWrestler.Params.MoveVoice[i];
-                this.dgvMoveset.Rows[i].Cells[1].ValueType = Type.GetType("int");
+                this.dgvMoveset.Rows[i].Cells[1].ValueType = typeof(int);
 
                 DataGridViewComboBoxCell DGVCombobox = new DataGridViewComboBoxCell();
                 DGVCombobox.Items.Add(Program.Resource_GetString("WrestlerMovesetDialog_MoveAttrib_None"));
@@ -84,7 +84,7 @@ namespace WorldSaveTool
                 this.dgvMoveset.Rows[i].Cells[2] = DGVCombobox;
 
                 this.dgvMoveset.Rows[i].Cells[3].Value = this.EditingWrestler.Params.MoveSet[i];
-                this.dgvMoveset.Rows[i].Cells[3].ValueType = Type.GetType("int");
+                this.dgvMoveset.Rows[i].Cells[3].ValueType = typeof(int);
                 this.dgvMoveset.Rows[i].Cells[3].ReadOnly = true;
 
                 bool bFound = false;

@@ -51,8 +51,10 @@ namespace WorldSaveTool
             comboBoxWeapon.SelectedIndex = (int)p.Weapon;
             nudThemeMusic.Value = p.ThemeMusic;
             textBoxThemeMusicFilename.Text = EditingWrestler.ThemeMusicFilename;
-            comboBoxVoiceType1.SelectedIndex = (int)p.VoiceType[0];
-            comboBoxVoiceType2.SelectedIndex = (int)p.VoiceType[1];
+            // A voice type the game no longer has is not listed: its box stays empty and the type is
+            // kept until another is chosen.
+            comboBoxVoiceType1.SelectedIndex = SharedData.IsRemovedVoice(p.VoiceType[0]) ? -1 : (int)p.VoiceType[0];
+            comboBoxVoiceType2.SelectedIndex = SharedData.IsRemovedVoice(p.VoiceType[1]) ? -1 : (int)p.VoiceType[1];
 
             // A stored voice ID outside 0..MaxVoiceID cannot be shown; it is reported and reset to 0.
             for (int i = 0; i < 2; i++)
@@ -68,6 +70,24 @@ namespace WorldSaveTool
             }
             bLoading = false;
             UpdateEditPointsDisplay();
+
+            // A voice the game no longer has is kept, with a warning naming each such voice.
+            string sVoices = "";
+            for (int i = 0; i < 2; i++)
+            {
+                if (SharedData.IsRemovedVoice(EditingWrestler.Params.VoiceType[i]))
+                {
+                    sVoices += string.Format(Program.Resource_GetString(i == 0 ? "WrestlerSkillsDialog_InvalidVoice_Voice1" : "WrestlerSkillsDialog_InvalidVoice_Voice2"),
+                                             EditingWrestler.Params.VoiceType[i], EditingWrestler.Params.VoiceID[i]) + "\n";
+                }
+            }
+            if (sVoices != "")
+            {
+                MessageBox.Show(Program.Resource_GetString("WrestlerSkillsDialog_InvalidVoice_Line1") + "\n\n" + sVoices + "\n" +
+                                Program.Resource_GetString("WrestlerSkillsDialog_InvalidVoice_Line2"),
+                                Program.Resource_GetString("SharedData_RemovedVoiceNotice"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         /// <summary>Copies the controls into EditingWrestler.</summary>
@@ -97,8 +117,8 @@ namespace WorldSaveTool
             p.Weapon = (FavoriteWeaponTypes)comboBoxWeapon.SelectedIndex;
             p.ThemeMusic = (int)nudThemeMusic.Value;
             EditingWrestler.ThemeMusicFilename = textBoxThemeMusicFilename.Text;
-            p.VoiceType[0] = (WrestlerVoiceTypes)comboBoxVoiceType1.SelectedIndex;
-            p.VoiceType[1] = (WrestlerVoiceTypes)comboBoxVoiceType2.SelectedIndex;
+            if (comboBoxVoiceType1.SelectedIndex >= 0) p.VoiceType[0] = (WrestlerVoiceTypes)comboBoxVoiceType1.SelectedIndex;
+            if (comboBoxVoiceType2.SelectedIndex >= 0) p.VoiceType[1] = (WrestlerVoiceTypes)comboBoxVoiceType2.SelectedIndex;
             p.VoiceID[0] = (int)nudVoiceID1.Value;
             p.VoiceID[1] = (int)nudVoiceID2.Value;
         }
@@ -126,25 +146,6 @@ namespace WorldSaveTool
         private void buttonOK_Click(object sender, EventArgs e)
         {
             StoreSkills();
-
-            // A voice the game no longer has is kept, with a warning naming each such voice.
-            string sVoices = "";
-            for (int i = 0; i < 2; i++)
-            {
-                if (SharedData.IsRemovedVoice(EditingWrestler.Params.VoiceType[i], EditingWrestler.Params.VoiceID[i]))
-                {
-                    sVoices += string.Format(Program.Resource_GetString(i == 0 ? "WrestlerSkillsDialog_InvalidVoice_Voice1" : "WrestlerSkillsDialog_InvalidVoice_Voice2"),
-                                             EditingWrestler.Params.VoiceType[i], EditingWrestler.Params.VoiceID[i]) + "\n";
-                }
-            }
-            if (sVoices != "")
-            {
-                MessageBox.Show(Program.Resource_GetString("WrestlerSkillsDialog_InvalidVoice_Line1") + "\n\n" + sVoices + "\n" +
-                                Program.Resource_GetString("WrestlerSkillsDialog_InvalidVoice_Line2"),
-                                Program.Resource_GetString("SharedData_RemovedVoiceNotice"),
-                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

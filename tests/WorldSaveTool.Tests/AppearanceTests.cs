@@ -238,35 +238,44 @@ namespace WorldSaveTool.Tests
             }
         }
 
+        // Edit > Wrestlers > Import, with one file and then two (the mass import): each new
+        // wrestler's Profile and Appearance open, and the converted values survive a save.
         [Fact]
-        public void ConvertWrestler_FillsNameAppearanceVoice_SurvivesSave()
+        public void ImportFromWrestlerList_ProfileAndAppearanceOpen_SurviveSave()
         {
             Open(0);
-            var f = new FPWEditFile();
-            string err;
-            f.ReadFromFile(WriteFpwEdit("Star", 3, (byte)Stances.Lucha, (byte)BodySizes.Female, 10), out err);
-            var ewd = new EditWrestlerData();
-            bool removed;
-            ReturnsToWorld.ConvertWrestler(f, ewd, out removed);
-            Assert.False(removed);
-            Assert.Equal("Star", ewd.Params.GetDisplayName());
-            Assert.Equal((WrestlerVoiceTypes)3, ewd.Params.VoiceType[0]);
-            Assert.Equal(Stances.Lucha, ewd.Appearance.Stance);
-            Assert.Equal(BodySizes.Female, ewd.Appearance.BodySize);
-            Assert.Equal(1.1f, ewd.Appearance.Costumes[0].PartsScale[0]);
-
-            f.Voice = 40;
-            ReturnsToWorld.ConvertWrestler(f, new EditWrestlerData(), out removed);
-            Assert.True(removed);
-
-            Program.CurrentSaveData.Wrestler_Add(ewd);
+            var main = new WrestlerMainDialog();
+            var list = Get<ListBox>(main, "listBoxEditWrestlerList");
+            int n = list.Items.Count;
+            // Voice 40 is not a voice of this game; body size 5 is the older game's Builder.
+            PickFile(WriteFpwEdit("Star", 40, (byte)Stances.Lucha, 5, 10), 1);
+            string warning = null;
+            Then(f => f.GetType().Name == "MessageBoxForm", f => { warning = Get<string>(f, "msgbox_text"); f.Controls.OfType<Button>().First().PerformClick(); });
+            Then<SingleWrestlerImportDialog>(d => Call(d, "buttonImport_Click"));
+            Call(main, "buttonImportWrestlerData_Click");
+            Assert.Contains("removed", warning);
+            PickFile("\"" + WriteFpwEdit("One", 0, 0, (byte)BodySizes.Female, 0) + "\" \"" + WriteFpwEdit("Two", 0, 0, 6, 0) + "\"", 1);
+            Then<MassWrestlerImportDialog>(d => Call(d, "buttonImport_Click"));
+            Call(main, "buttonImportWrestlerData_Click");
+            Assert.Equal(n + 3, list.Items.Count);
+            for (int i = n; i < n + 3; i++)
+            {
+                list.SelectedIndex = i;
+                Then<WrestlerProfileDialog>(d => Call(d, "buttonOK_Click"));
+                Call(main, "buttonWrestlerProfile_Click");
+                Then<AppearanceDialog>(d => Call(d, "buttonOK_Click"));
+                Call(main, "buttonWrestlerAppearance_Click");
+            }
             string path = TempPath(".dat");
             Program.CurrentSaveData.Save(path, Program.CurrentSaveData.FileType);
-            var reopened = new SaveData();
-            reopened.Load(path);
-            var back = reopened.EditWrestlers.Last();
-            Assert.Equal("Star", back.Params.GetDisplayName());
-            Assert.Equal(1.1f, back.Appearance.Costumes[0].PartsScale[0]);
+            var back = new SaveData();
+            back.Load(path);
+            var added = back.EditWrestlers.Skip(n).ToList();
+            Assert.Equal(new[] { "Star", "One", "Two" }, added.Select(w => w.Params.GetDisplayName()));
+            Assert.Equal(new[] { BodySizes.Male_Large, BodySizes.Female, BodySizes.Male_Giant }, added.Select(w => w.Appearance.BodySize).ToArray());
+            Assert.Equal(Stances.Lucha, added[0].Appearance.Stance);
+            Assert.Equal(1.1f, added[0].Appearance.Costumes[0].PartsScale[0]);
+            Assert.All(added, w => Assert.Equal(new[] { 241, 251, 1899, 1, 1 }, new[] { w.Params.Height, w.Params.Weight, w.Params.BirthYear, w.Params.BirthMonth, w.Params.BirthDay }));
         }
 
         [Fact]

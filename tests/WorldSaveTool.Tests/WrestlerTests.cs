@@ -78,7 +78,7 @@ namespace WorldSaveTool.Tests
         static List<string> Answer(string button)
         {
             var seen = new List<string>();
-            Then(f => f.GetType().Name == "MessageBoxForm", f => { seen.Add(string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text))); Click(f, button); });
+            Then(f => f.GetType().Name == "MessageBoxForm", f => { seen.Add(Get<string>(f, "msgbox_text")); Click(f, button); });
             return seen;
         }
 
@@ -123,17 +123,19 @@ namespace WorldSaveTool.Tests
         public void J5_SkillsWrittenBackAndPointsRecomputed()
         {
             var dlg = Open(0);
-            List<string> warning = null;
+            // Voice type 40 is one the game no longer has: the dialog warns as it opens and keeps it.
+            W(0).Params.VoiceType[1] = (WrestlerVoiceTypes)40;
+            var warning = Answer("OK");
             Then<WrestlerSkillsDialog>(s =>
             {
                 Get<ComboBox>(s, "comboBoxSpecialSkill").SelectedIndex = (int)SpecialSkillTypes.Reborn;
                 Get<TextBox>(s, "textBoxThemeMusicFilename").Text = "theme.ogg";
-                warning = Answer("OK");
                 Call(s, "buttonOK_Click");
             });
             Call(dlg, "buttonWrestlerSkills_Click");
-            Assert.Empty(warning);
+            Assert.Contains("Voice 2: 40", Assert.Single(warning));
             Reopen();
+            Assert.Equal((WrestlerVoiceTypes)40, W(0).Params.VoiceType[1]);
             Assert.Equal(SpecialSkillTypes.Reborn, W(0).Params.SpecialSkill);
             Assert.Equal("theme.ogg", W(0).ThemeMusicFilename);
             Assert.Equal(W(0).CalculateEditPointCount(), W(0).EditPoints);
@@ -159,6 +161,11 @@ namespace WorldSaveTool.Tests
                 var grid = Get<DataGridView>(m, "dgvMoveset");
                 for (int i = 0; i < grid.Rows.Count; i++)
                     grid.Rows[i].Cells[2].Value = Program.Resource_GetString(i == 5 ? "WrestlerMovesetDialog_MoveAttrib_Finisher" : "WrestlerMovesetDialog_MoveAttrib_None");
+                // A voice typed into the grid is stored, clamped to -1..1.
+                grid.CurrentCell = grid.Rows[3].Cells[1];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "5";
+                Assert.True(grid.EndEdit());
                 Get<TextBox>(m, "textBoxFinisherName").Text = "Big Finish";
                 Call(m, "buttonOK_Click");
             });
@@ -166,6 +173,7 @@ namespace WorldSaveTool.Tests
             Assert.Equal("Big Finish", Get<TextBox>(dlg, "textBoxWrestlerFinisherName").Text);
             Reopen();
             Assert.Equal(MoveAttribute.Finisher, W(0).Params.MoveAttrib[5]);
+            Assert.Equal(1, W(0).Params.MoveVoice[3]);
             Assert.Equal(1, W(0).Params.MoveAttrib.Count(a => a != MoveAttribute.None));
         }
 
