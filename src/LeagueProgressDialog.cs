@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WorldSaveTool
@@ -10,6 +11,8 @@ namespace WorldSaveTool
         /// its rows from this, not from its own block.
         /// </summary>
         int NumParticipants = 0;
+        // Slot number (RegisterData index) of each entry in cbParticipantSlot.
+        List<int> ParticipantSlots = new List<int>();
 
         public LeagueProgressDialog()
         {
@@ -96,6 +99,7 @@ namespace WorldSaveTool
         private void UpdateParticipantSlots()
         {
             this.NumParticipants = 0;
+            this.ParticipantSlots.Clear();
 
             this.cbParticipantSlot.Items.Clear();
             this.cbParticipantSlot.BeginUpdate();
@@ -109,6 +113,7 @@ namespace WorldSaveTool
                         string.Format("Slot {0}", slot + 1));
 
                     this.NumParticipants++;
+                    this.ParticipantSlots.Add(slot);
                 }
             }
             this.cbParticipantSlot.EndUpdate();
@@ -169,7 +174,7 @@ namespace WorldSaveTool
 
             // Set info
             int blockIndex = this.cbParticipantBlock.SelectedIndex;
-            TournamentRegisterData data = Program.CurrentProgressData.CurLeague.RegisterData[blockIndex][this.cbParticipantSlot.SelectedIndex];
+            TournamentRegisterData data = Program.CurrentProgressData.CurLeague.RegisterData[blockIndex][this.ParticipantSlots[this.cbParticipantSlot.SelectedIndex]];
 
             this.dgvLeagueParticipants.Rows.Clear();
 

@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WorldSaveTool
 {
     public partial class ProgressDialog : Form
     {
+        // Slot number (RegisterData index) of each entry in cbTournamentParticipantSlots.
+        List<int> ParticipantSlots = new List<int>();
+
         /// <summary>
         /// Read-only view of Program.CurrentProgressData and Program.CurrentSaveData. Both must be
         /// loaded before this form is constructed, because the constructor reads them at once.
@@ -62,6 +66,7 @@ namespace WorldSaveTool
                 if (Program.CurrentProgressData.CurTournament.RegisterData[slotNum].UseFlag)
                 {
                     this.cbTournamentParticipantSlots.Items.Add(string.Format("Slot {0}", slotNum));
+                    this.ParticipantSlots.Add(slotNum);
                 }
             }
             this.cbTournamentParticipantSlots.EndUpdate();
@@ -101,7 +106,7 @@ namespace WorldSaveTool
                 return;
             }
 
-            TournamentRegisterData curRegisterData = Program.CurrentProgressData.CurTournament.RegisterData[this.cbTournamentParticipantSlots.SelectedIndex];
+            TournamentRegisterData curRegisterData = Program.CurrentProgressData.CurTournament.RegisterData[this.ParticipantSlots[this.cbTournamentParticipantSlots.SelectedIndex]];
             this.dgvTournamentParticipants.Rows.Clear();
             // Each register entry is shown as four member slots, numbered 0 to 3.
             this.dgvTournamentParticipants.Rows.Add(4);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WorldSaveTool
@@ -6,10 +7,10 @@ namespace WorldSaveTool
 	public partial class TournamentProgressDialog : Form
 	{
 		/// <summary>
-		/// Counts the entries added to cbParticipants. It only grows, so LoadParticipants is run
-		/// once per dialog.
+		/// Slot number (RegisterData index) of each entry added to cbParticipants. It only grows,
+		/// so LoadParticipants is run once per dialog.
 		/// </summary>
-		private int ActualParticipantCount = 0;
+		private List<int> ParticipantSlots = new List<int>();
 		public TournamentProgressDialog()
 		{
 			InitializeComponent();
@@ -58,7 +59,7 @@ namespace WorldSaveTool
 				{
 					// Slot labels are 1-based, so array index 0 appears as "Slot 1".
 					cbParticipants.Items.Add(string.Format("Slot {0}", i + 0x1));
-					ActualParticipantCount++;
+					ParticipantSlots.Add(i);
 				}
 			}
 			cbParticipants.EndUpdate();
@@ -101,7 +102,7 @@ namespace WorldSaveTool
 		{
 			dgvTournamentParticipants.Rows.Clear();
 			if (cbParticipants.SelectedIndex < 0) { return; }
-			TournamentRegisterData trd = Program.CurrentProgressData.CurTournament.RegisterData[cbParticipants.SelectedIndex];
+			TournamentRegisterData trd = Program.CurrentProgressData.CurTournament.RegisterData[ParticipantSlots[cbParticipants.SelectedIndex]];
 			dgvTournamentParticipants.Rows.Clear();
 			// Each entrant has four wrestler slots, one row per slot.
 			dgvTournamentParticipants.Rows.Add(0x4);
@@ -138,12 +139,12 @@ namespace WorldSaveTool
 				int destslot = int.Parse(dgvTournamentMatches.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
 				// Only slot numbers with a matching entry in the participant combo box are
 				// followed.
-				if (destslot >= 0 && destslot < ActualParticipantCount)
+				if (ParticipantSlots.Contains(destslot))
 				{
 					// Setting SelectedIndex from code raises SelectedIndexChanged but not
 					// SelectionChangeCommitted. Both events are wired to the handler, so this
 					// refills the participant grid.
-					cbParticipants.SelectedIndex = destslot;
+					cbParticipants.SelectedIndex = ParticipantSlots.IndexOf(destslot);
 					tabControl1.SelectTab(0x1);
 				}
 			}

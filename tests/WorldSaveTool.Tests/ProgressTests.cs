@@ -43,8 +43,9 @@ namespace WorldSaveTool.Tests
         // Test-side writer of progress files: mirrors BaseProgressData.LoadFromFile and
         // TournamentRegisterData.ReadFromData_Full/_League field by field. It is not program
         // code. data/progress.dat was written by Write(path, 10001, 4, 1, 0, 0).
-        // Tournament: in progress, entries 0..1 used (wrestlers 0 and 1); league: entries 0
-        // of blocks 0 and 1 used (wrestlers 2 and 3) unless noLeague; final tournament Type_2_1.
+        // Tournament: in progress, entries 0, 1 and 3 used (wrestlers 0, 1 and 3); league:
+        // entry 0 of block 0 and entry 2 of block 1 used (wrestlers 2 and 3) unless noLeague;
+        // final tournament Type_2_1.
         //==========================================================================
         static void Write(string path, int version, int blockNum, int leagueInit, int belt, int noLeague)
         {
@@ -61,7 +62,7 @@ namespace WorldSaveTool.Tests
                 }
                 for (int i = 0; i < 32; i++)
                 {
-                    Entry(w, i < 2 ? i : -1);
+                    Entry(w, i < 2 || i == 3 ? i : -1);
                     if (version > 1000)
                         w.Write(new byte[4]);
                 }
@@ -74,7 +75,7 @@ namespace WorldSaveTool.Tests
                 for (int pass = 0; pass < 2; pass++)                      // league, then final league
                 {
                     for (int i = 0; i < blockNum * b; i++)
-                        Entry(w, pass == 0 && noLeague == 0 && i % b == 0 && i < 2 * b ? 2 + i / b : -1);
+                        Entry(w, pass == 0 && noLeague == 0 && i % b == i / b * 2 && i < 2 * b ? 2 + i / b : -1);
                     for (int i = 0; i < 4 * b * b; i++)
                         w.Write(i % 7);
                 }
@@ -109,12 +110,12 @@ namespace WorldSaveTool.Tests
             Assert.Equal("Test Cup", p.CurTournament.Name);
             Assert.True(p.CurTournament.InProgressFlag);
             Assert.Equal(3, p.CurTournament.Progress);
-            Assert.Equal(2, p.CurTournament.RegisterData.Count(r => r.UseFlag));
+            Assert.Equal(3, p.CurTournament.RegisterData.Count(r => r.UseFlag));
             Assert.Equal(2, p.CurTournament.RegisterData[0].GetCostumeIndexSlot(0));
             Assert.True(p.CurTournament.FindWrestler(1));
             Assert.Equal("Test League", p.CurLeague.Name);
             Assert.Equal(4, p.CurLeague.BlockNum);
-            Assert.Equal(3, p.CurLeague.RegisterData[1][0].WrestlerIndex0);
+            Assert.Equal(3, p.CurLeague.RegisterData[1][2].WrestlerIndex0);
             Assert.True(p.CurLeague.FindWrestler(3));
             Assert.Equal(5, p.CurLeague.FinalTournament_RegisterData[1].WrestlerIndex0);
         }
@@ -128,10 +129,11 @@ namespace WorldSaveTool.Tests
             {
                 Assert.Equal("Test Cup", Field<TextBox>(t, "tbTournamentName").Text);
                 Assert.Equal(Program.CurrentSaveData.Titles[0].TitleName, Field<LinkLabel>(t, "linkLabelBelt").Text);
-                // Double-clicking the red slot of match 0 (slot 1) jumps to that participant.
-                Call(t, "dgvTournamentMatches_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0));
-                Assert.Equal(1, Field<ComboBox>(t, "cbParticipants").SelectedIndex);
-                Assert.Equal("1: " + DefaultWrestlerData.GetName(1),
+                // Double-clicking the red slot of match 1 (slot 3, after the unused slot 2) jumps to
+                // that participant, the third entry "Slot 4".
+                Call(t, "dgvTournamentMatches_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 1));
+                Assert.Equal(2, Field<ComboBox>(t, "cbParticipants").SelectedIndex);
+                Assert.Equal("3: " + DefaultWrestlerData.GetName(3),
                     Field<DataGridView>(t, "dgvTournamentParticipants").Rows[0].Cells["Wrestler"].Value);
                 Assert.Equal(32, Field<DataGridView>(t, "dgvTournamentIssue").Rows.Count);
             }
@@ -149,6 +151,9 @@ namespace WorldSaveTool.Tests
                 Assert.Equal("Test Cup", Field<TextBox>(o, "textBoxTournamentName").Text);
                 Assert.Equal("Test League", Field<TextBox>(o, "textBoxLeagueName").Text);
                 Assert.Contains("(game ver. 0.10001)", Field<ToolStripStatusLabel>(o, "tssLabelCurProgressFile").Text);
+                Field<ComboBox>(o, "cbTournamentParticipantSlots").SelectedIndex = 2;
+                Assert.Equal("3: " + DefaultWrestlerData.GetName(3),
+                    Field<DataGridView>(o, "dgvTournamentParticipants").Rows[0].Cells[1].Value);
             }
         }
 
