@@ -170,7 +170,7 @@ namespace WorldSaveTool
                 this.labelLeagueBeltValue.Text = string.Format("{0}: {1}", Program.CurrentProgressData.CurLeague.BeltNumber, title.TitleName);
             }
             this.labelLeagueFrameCountValue.Text = Program.CurrentProgressData.CurLeague.FrameCount.ToString();
-            this.labelLeagueProgressValue.Text = "(todo)";
+            this.labelLeagueProgressValue.Text = string.Join(", ", Program.CurrentProgressData.CurLeague.Progress);
 
             this.cbLeagueInit.Checked = Program.CurrentProgressData.CurLeague.InitializedFlag;
             this.cbLeagueInProgress.Checked = Program.CurrentProgressData.CurLeague.InProgressFlag;

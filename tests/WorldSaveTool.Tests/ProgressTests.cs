@@ -154,6 +154,7 @@ namespace WorldSaveTool.Tests
                 Field<ComboBox>(o, "cbTournamentParticipantSlots").SelectedIndex = 2;
                 Assert.Equal("3: " + DefaultWrestlerData.GetName(3),
                     Field<DataGridView>(o, "dgvTournamentParticipants").Rows[0].Cells[1].Value);
+                Assert.Equal("1, 2, 3, 4", Field<Label>(o, "labelLeagueProgressValue").Text);
             }
         }
 
