@@ -73,38 +73,6 @@ namespace WorldSaveTool
             TitleData.CurChunkVersion, 0, 0, 0, WorkshopData.CurChunkVersion_Workshop, 0
         };
 
-        /// <summary>
-        /// An empty save of the supported version: every chunk at its current version, the Retired
-        /// organization and group, one controller and no DLC.
-        /// </summary>
-        public SaveData()
-        {
-            for (int i = 0; i < Define.BTPR_CHUNK_NUM; i++)
-            {
-                SaveDataChunkIndex[i] = new SaveDataChunk();
-                SaveDataChunkIndex[i].ChunkType = i;
-                SaveDataChunkIndex[i].ChunkVersion = CurChunkVersions[i];
-                ChunkPresent[i] = true;
-            }
-            ChunkRest[Define.BTPR_CHUNK_DLC] = BitConverter.GetBytes(0);
-            for (int i = 0; i < 7; i++)
-            {
-                GamepadControls[0].RemapData[i] = i;
-            }
-            OrganizationData retiredOrg = new OrganizationData();
-            retiredOrg.LongName = "Retired";
-            retiredOrg.ShortName = "Retired";
-            retiredOrg.PresetOrgID = PresetOrganizationID.Retired;
-            Organizations.Add(retiredOrg);
-            OrgDisplayOrder.Add(0);
-            GroupData retiredGroup = new GroupData();
-            retiredGroup.LongName = "Retired";
-            retiredGroup.ShortName = "Retired";
-            retiredGroup.PresetGrpID = PresetGroupID.Retired;
-            Groups.Add(retiredGroup);
-            GroupDisplayOrder.Add(0);
-        }
-
         private static int[][] NewMatchOptions()
         {
             int[][] options = new int[7][];
@@ -183,7 +151,7 @@ namespace WorldSaveTool
                 ChunkRest[type] = null;
                 if (index[type] == null)
                 {
-                    SaveDataChunkIndex[type].ChunkVersion = 0;
+                    SaveDataChunkIndex[type] = new SaveDataChunk { ChunkType = type };
                     continue;
                 }
                 SaveDataChunkIndex[type] = index[type];

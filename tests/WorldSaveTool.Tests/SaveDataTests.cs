@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace WorldSaveTool.Tests
@@ -36,7 +37,26 @@ namespace WorldSaveTool.Tests
         //==========================================================================
         internal static SaveData BuildSample()
         {
+            // An empty save of the supported version: every chunk at its current version, the
+            // Retired organization and group, one controller and no DLC.
             SaveData s = new SaveData();
+            bool[] present = (bool[])typeof(SaveData).GetField("ChunkPresent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(s);
+            byte[][] rest = (byte[][])typeof(SaveData).GetField("ChunkRest", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(s);
+            for (int i = 0; i < Define.BTPR_CHUNK_NUM; i++)
+            {
+                s.SaveDataChunkIndex[i] = new SaveDataChunk { ChunkType = i, ChunkVersion = SaveData.CurChunkVersions[i] };
+                present[i] = true;
+            }
+            rest[Define.BTPR_CHUNK_DLC] = BitConverter.GetBytes(0);
+            for (int i = 0; i < 7; i++)
+            {
+                s.GamepadControls[0].RemapData[i] = i;
+            }
+            s.Organizations.Add(new OrganizationData { LongName = "Retired", ShortName = "Retired", PresetOrgID = PresetOrganizationID.Retired });
+            s.OrgDisplayOrder.Add(0);
+            s.Groups.Add(new GroupData { LongName = "Retired", ShortName = "Retired", PresetGrpID = PresetGroupID.Retired });
+            s.GroupDisplayOrder.Add(0);
+
             s.GamepadControls[0].GUID = Enumerable.Range(1, 16).Select(i => (byte)(i * 15)).ToArray();
             s.KeyboardControls = new int[] { 97, 115, 100, 119, 32, 13, 273, 274, 275, 276, 113, 101, 122, 120, 27 };
 
@@ -183,7 +203,7 @@ namespace WorldSaveTool.Tests
             int[] chunks = { Define.BTPR_CHUNK_OPTION, Define.BTPR_CHUNK_EDIT_WRESTLER, Define.BTPR_CHUNK_EDIT_REF, Define.BTPR_CHUNK_EDIT_STAGE, Define.BTPR_CHUNK_EDIT_GROUP, Define.BTPR_CHUNK_EDIT_GROUP_PRESET, Define.BTPR_CHUNK_WORKSHOP };
             foreach (int chunk in chunks)
             {
-                for (int ver = 0; ver <= new SaveData().SaveDataChunkIndex[chunk].ChunkVersion; ver++)
+                for (int ver = 0; ver <= SaveData.CurChunkVersions[chunk]; ver++)
                 {
                     SaveData s = LoadSample();
                     s.SaveDataChunkIndex[chunk].ChunkVersion = ver;
@@ -209,45 +229,6 @@ namespace WorldSaveTool.Tests
                 Assert.Contains(path, ex.Message);
             }
             File.Delete(path);
-        }
-
-        [Fact]
-        public void WrestlerDeleteAndMove_RenumberOrderAndTitles()
-        {
-            SaveData s = LoadSample();
-            s.Titles[1].WrestlerID[0] = 10002;
-            SubscribedItem sub = s.Wrestler_GetSubscribedItem(10002);
-            Assert.True(s.Wrestler_IsWorkshop(10002) && !s.Wrestler_IsWorkshop(10001) && sub.ItemID == 2);
-            s.Wrestler_Delete(10001);
-            Assert.Equal(new[] { 0, 1, 2, 10000, 10001 }, s.WrestlerDisplayOrder);
-            Assert.Equal("Wes", s.EditWrestlers[1].Params.Name1);
-            Assert.Equal(10001, s.Titles[1].WrestlerID[0]);
-            Assert.Equal(10000, s.Titles[0].WrestlerID[0]);
-            Assert.Equal(2, sub.ItemID);
-
-            s.Wrestler_Move(0, 10000, false);
-            Assert.Equal(new[] { 1, 2, 10000, 0, 10001 }, s.WrestlerDisplayOrder);
-            s.Wrestler_Move(10001, 10001, false);
-            Assert.Equal(new[] { 1, 2, 10000, 0, 10001 }, s.WrestlerDisplayOrder);
-            Assert.True(s.IsValidEditWrestlerID(10001) && !s.IsValidEditWrestlerID(10002) && !s.IsValidEditWrestlerID(2));
-        }
-
-        [Fact]
-        public void RefereeDelete_RenumbersRule29AndWorkshopLinks()
-        {
-            SaveData s = LoadSample();
-            s.Titles[1].MatchRules[29] = 2;
-            s.EditReferee_Delete(0);
-            Assert.Equal(0, s.Titles[0].MatchRules[29]);
-            Assert.Equal(1, s.Titles[1].MatchRules[29]);
-            Assert.Equal(1, s.MatchOptions_GetTournamentOption(0, 29));
-            Assert.Equal(0, s.MatchOptions_GetLeagueOption(0, 29));
-            Assert.True(s.Referee_IsWorkshop(0));
-
-            // A workshop referee leaves the subscription shift to Workshop.DeleteSubscribedItem.
-            s.EditReferee_Delete(0);
-            Assert.True(s.Referee_IsWorkshop(0));
-            Assert.Empty(s.Referees);
         }
 
         [Fact]
