@@ -576,6 +576,7 @@ namespace WorldSaveTool
                         }
 
                         // update control panel displays
+                        comboBoxStance.SelectedIndex = (int)(WorkingAppearance.Stance);
                         UpdateDisplay();
                     }
                 }
@@ -644,6 +645,8 @@ namespace WorldSaveTool
                         }
 
                         // update control panel displays
+                        comboBoxBodySize.SelectedIndex = (int)(WorkingAppearance.BodySize);
+                        comboBoxStance.SelectedIndex = (int)(WorkingAppearance.Stance);
                         UpdateDisplay();
                     }
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WorldSaveTool
@@ -13,10 +14,13 @@ namespace WorldSaveTool
         public AppearanceData CurrentAppearance = new AppearanceData();
 
         /// <summary>
-        /// Stays -1 unless Import is pressed with an entry selected. Otherwise it is the combo box
+        /// Stays -1 unless Import is pressed with an entry selected. Otherwise it is the costume
         /// index of the chosen entry.
         /// </summary>
         public int TargetImportSlot = -1;
+
+        // The costume index of each combo box entry; the list can skip slots.
+        private List<int> CostumeIndices = new List<int>();
 
         public ImportFPRAppearanceDialog(string wresName, string path, FPWEditFile editFile, AppearanceData curAppearance)
         {
@@ -48,16 +52,21 @@ namespace WorldSaveTool
                     // The resource string must contain a {0} placeholder. It receives the 1-based
                     // slot number.
                     this.cbTargetCostumeSlot.Items.Add(string.Format(Program.Resource_GetString("Shared_CostumeNumber") + " (used)", i + 1));
+                    CostumeIndices.Add(i);
                     // This counts used slots seen so far. An unused slot is listed only when every
                     // slot before it is used, so at most one unused slot appears. Example: used,
-                    // used, unused, unused lists slots 1, 2 and 3.
+                    // used, unused, unused lists slots 1, 2 and 3; used, unused, unused, used lists
+                    // slots 1, 2 and 4.
                     lastValidIdx++;
                 }
                 else
                 {
                     // Only display the last unused slot
                     if (i == lastValidIdx)
+                    {
                         this.cbTargetCostumeSlot.Items.Add(string.Format(Program.Resource_GetString("Shared_CostumeNumber") + " (unused)", i + 1));
+                        CostumeIndices.Add(i);
+                    }
                 }
             }
 
@@ -73,7 +82,7 @@ namespace WorldSaveTool
             if (this.cbTargetCostumeSlot.SelectedIndex < 0)
                 return;
 
-            this.TargetImportSlot = this.cbTargetCostumeSlot.SelectedIndex;
+            this.TargetImportSlot = CostumeIndices[this.cbTargetCostumeSlot.SelectedIndex];
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

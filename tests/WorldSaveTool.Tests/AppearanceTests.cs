@@ -103,6 +103,8 @@ namespace WorldSaveTool.Tests
             var src = Open(0);
             Get<NumericUpDown>(src, "nudFootScale").Value = 150;
             src.WorkingAppearance.Costumes[0].Colors[0, 0].DeepCopy(new UnityColor(1f, 0f, 0f));
+            src.WorkingAppearance.BodySize = BodySizes.Female;
+            src.WorkingAppearance.Stance = Stances.Koppo;
             string path = TempPath(exportFilter == 1 ? ".fpwapx" : "");
             Then<ExportAppearanceDialog>(e =>
             {
@@ -124,6 +126,8 @@ namespace WorldSaveTool.Tests
                 Call(i, "buttonImportAppearances_Click");
             });
             Call(dst, "buttonImportAppearance_Click");
+            Assert.Equal((int)BodySizes.Female, Get<ComboBox>(dst, "comboBoxBodySize").SelectedIndex);
+            Assert.Equal((int)Stances.Koppo, Get<ComboBox>(dst, "comboBoxStance").SelectedIndex);
             return Tuple.Create(src.WorkingAppearance.Costumes[0], dst.WorkingAppearance.Costumes[0], notes, path);
         }
 
@@ -186,18 +190,22 @@ namespace WorldSaveTool.Tests
             typeof(CheckBox).GetMethod("OnClick", Any).Invoke(cb, new object[] { EventArgs.Empty });
             Assert.Equal(!before, costumes[1].IsValid);
 
+            // Costumes 1, 2 and 4 used: the third entry is costume 4.
             costumes[1].IsValid = true;
+            costumes[2].IsValid = false;
+            costumes[3].IsValid = true;
             costumes[0].PartsScale[0] = 0.9f;
-            costumes[1].PartsScale[0] = 1.2f;
+            costumes[3].PartsScale[0] = 1.2f;
             Then<SwapAppearanceDialog>(s =>
             {
                 Get<ComboBox>(s, "comboBoxSwap1").SelectedIndex = 0;
-                Get<ComboBox>(s, "comboBoxSwap2").SelectedIndex = 1;
+                Get<ComboBox>(s, "comboBoxSwap2").SelectedIndex = 2;
                 Call(s, "buttonSwap_Click");
             });
             Call(dlg, "buttonSwapCostumes_Click");
             Assert.Equal(1.2f, costumes[0].PartsScale[0]);
-            Assert.Equal(0.9f, costumes[1].PartsScale[0]);
+            Assert.Equal(0.9f, costumes[3].PartsScale[0]);
+            Assert.True(costumes[0].IsValid && !costumes[2].IsValid);
         }
 
         [Fact]
@@ -298,20 +306,22 @@ namespace WorldSaveTool.Tests
         {
             var dlg = Open(0);
             var costumes = dlg.WorkingAppearance.Costumes;
-            costumes[1].IsValid = true;
+            costumes[1].IsValid = false;
             costumes[2].IsValid = false;
-            costumes[3].IsValid = false;
-            PickFile(WriteFpwEdit("Star", 3, 0, 0, 10), 2);
+            costumes[3].IsValid = true;
+            PickFile(WriteFpwEdit("Star", 3, (byte)Stances.Koppo, 0, 10), 2);
             Then<ImportFPRAppearanceDialog>(i =>
             {
                 var slots = Get<ComboBox>(i, "cbTargetCostumeSlot");
                 Assert.Equal(3, slots.Items.Count);
+                Assert.EndsWith("2 (unused)", (string)slots.Items[1]);
                 slots.SelectedIndex = 2;
                 Call(i, "buttonImport_Click");
             });
             Call(dlg, "buttonImportAppearance_Click");
-            Assert.True(costumes[2].IsValid);
-            Assert.Equal(1.1f, costumes[2].PartsScale[0]);
+            Assert.False(costumes[2].IsValid);
+            Assert.Equal(1.1f, costumes[3].PartsScale[0]);
+            Assert.Equal((int)Stances.Koppo, Get<ComboBox>(dlg, "comboBoxStance").SelectedIndex);
         }
     }
 }
