@@ -162,18 +162,22 @@ namespace WorldSaveTool.Tests
                 dlg.Show();
                 Select(dlg, "Grp1");
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
+                Type(dlg, "textBoxLongName", "Stale"); // no selection is left, so no other group is renamed
                 dlg.Close();
             }
+            Assert.DoesNotContain(save.Groups, g => g.LongName == "Stale");
             Assert.Equal(0, save.EditWrestlers[w1].Params.GroupID); // members of a deleted group retire
             Assert.Equal(1, save.EditWrestlers[w2].Params.GroupID); // later group IDs move down
             Assert.Equal(PresetGroupID.SWA_Heel, save.Groups[1].PresetGrpID); // the closing check compares the right groups
+            save.OrgDisplayOrder.Add(save.Organization_Create(new OrganizationData())); // Org1 is then not the last
             using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
             {
                 dlg.Show();
-                Select(dlg, "Org1");
+                TreeView tree = Select(dlg, "Org1");
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
+                Assert.Equal(2, tree.Nodes.Count); // the whole list is shown again
             }
-            Assert.Single(save.Organizations);
+            Assert.Equal(2, save.Organizations.Count);
             Assert.Equal(0, save.EditWrestlers[w2].Params.GroupID);
         }
 
