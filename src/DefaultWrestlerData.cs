@@ -10,7 +10,7 @@ namespace WorldSaveTool {
             { 0, 0 }, { 1, 0 }, { 2, 0 }, { 3, 0 }, { 4, 0 }, { 5, 0 }, { 6, 0 }, { 7, 0 }, { 8, 0 }, { 9, 0 },
             { 10, 0 }, { 11, 0 }, { 12, 0 }, { 13, 0 }, { 14, 0 }, { 15, 0 }, { 16, 0 }, { 17, 0 }, { 18, 0 }, { 19, 0 },
             { 20, 0 }, { 21, 0 }, { 22, 0 }, { 23, 0 }, { 24, 0 }, { 25, 0 }, { 26, 0 }, { 27, 0 }, { 28, 0 }, { 29, 0 },
-            { 30, 0 }
+            { 30, 0 }, { 1000, 0 }
         };
 
         /// <summary>
@@ -19,8 +19,8 @@ namespace WorldSaveTool {
         /// </summary>
         public static string GetName(int id) {
             // This check runs before the switch, so any id above 10000 gets the custom-wrestler
-            // message. Ids 31 to 10000 and negatives other than -1 fall through to the unknown
-            // message instead.
+            // message. Ids 31 to 999, 1001 to 10000 and negatives other than -1 fall through to the
+            // unknown message instead.
             if (id > 10000) {
                 return string.Format("(ID {0} is not a default wrestler)", id);
             }
@@ -56,6 +56,7 @@ namespace WorldSaveTool {
                 case 28: return "Caroline Collins";
                 case 29: return "Jamie Wilson";
                 case 30: return "Lindsey Stewart";
+                case 1000: return "Yoshihiro Takayama";
 
                 // -1 marks an empty slot.
                 case -1: return "(not used)";

@@ -24,6 +24,7 @@ namespace WorldSaveTool.Tests
             {
                 s.PresetWrestlerGroups.WrestlerEntries.Add(new PresetWrestlerGroupEntry(id, 1 + id % (s.Groups.Count - 1)));
             }
+            s.PresetWrestlerGroups.WrestlerEntries.Add(new PresetWrestlerGroupEntry(1000, 1)); // the DLC wrestler
             Func<int, string> name = id => id < 10000 ? DefaultWrestlerData.GetName(id) : s.EditWrestlers[id - 10000].Params.GetDisplayName();
             Func<int, int> points = id => id < 10000 ? DefaultWrestlerData.EditPoints[id] : s.EditWrestlers[id - 10000].CalculateEditPointCount();
             Func<int, int> orgGroup = id => s.OrgDisplayOrder.IndexOf(s.Groups[GroupOf(s, id)].ParentOrganization) * 1000 + s.GroupDisplayOrder.IndexOf(GroupOf(s, id));
@@ -47,6 +48,7 @@ namespace WorldSaveTool.Tests
                     Assert.All(Enumerable.Range(1, order.Count - 1), i => Assert.True(sort.Value(order[i - 1], order[i]), sort.Key + " at " + i));
                     Assert.Equal(order, NodeIDs(dlg));
                 }
+                Assert.Equal(new DLCInfo().DLCNames[0], Get<TreeView>(dlg, "tvWrestlerOrderList").Nodes["Wres1000"].Text);
             }
             Assert.Equal(byID, SaveAndReopen(s).WrestlerDisplayOrder);
         }
