@@ -220,11 +220,12 @@ namespace WorldSaveTool
 
 
         /// <summary>
-        /// Item IDs within one type act as dense positions. Removing one moves every higher ID of
-        /// that type down by one, and the published client IDs shift the same way. For example,
-        /// deleting ID 2 from IDs 1, 2, 3, 4 leaves 1, 2, 3.
+        /// Item IDs within one type act as dense positions. Removing one whose data is deleted too
+        /// moves every higher ID of that type down by one, and the published client IDs shift the
+        /// same way. For example, deleting ID 2 from IDs 1, 2, 3, 4 leaves 1, 2, 3. With shiftIDs
+        /// false (the data stays in the save) nothing shifts.
         /// </summary>
-        public void DeleteSubscribedItem(SubscribedItem item)
+        public void DeleteSubscribedItem(SubscribedItem item, bool shiftIDs = true)
         {
             // First, delete the subscribed item:
             for (int i = 0; i < SubscribedItems.Count; i++) {
@@ -234,6 +235,9 @@ namespace WorldSaveTool
                 if (sitem.ItemType == item.ItemType && sitem.ItemID == item.ItemID) {
                     SubscribedItems.RemoveAt(i);
                 }
+            }
+            if (!shiftIDs) {
+                return;
             }
 
             // Now, we shift over the subscribed ItemIDs.

@@ -388,7 +388,7 @@ namespace WorldSaveTool
                             MessageBoxIcon.Warning);
                 if (result == DialogResult.Yes)
                 {
-                    Program.CurrentSaveData.Workshop.DeleteSubscribedItem(temp);
+                    Program.CurrentSaveData.Workshop.DeleteSubscribedItem(temp, false);
                     LoadSubscribedWrestlerList();
                     if (listBoxSubscribedWres.Items.Count > 0)
                     {
@@ -650,7 +650,7 @@ namespace WorldSaveTool
                     MessageBoxIcon.Warning);
                 if (result == DialogResult.Yes)
                 {
-                    Program.CurrentSaveData.Workshop.DeleteSubscribedItem(temp);
+                    Program.CurrentSaveData.Workshop.DeleteSubscribedItem(temp, false);
                     LoadSubscribedRefereeList();
                     if (listBoxSubscribedRefs.Items.Count > 0)
                     {

@@ -165,7 +165,7 @@ namespace WorldSaveTool.Tests
                 Get<ListBox>(dlg, "listBoxSubscribedRefs").SelectedItem = refe.PublishFileID;
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonSubRefDeleteSub" + what + "_Click"));
             }
-            Assert.Equal(laterID - 1, later.ItemID); // shifted once, not twice
+            Assert.Equal(laterID - gone, later.ItemID); // a data delete shifts it once; removing only the subscription, not at all
             SaveData back = SaveAndReopen(save);
             Assert.DoesNotContain(back.Workshop.SubscribedItems, s => s.PublishFileID == 990005 || s.PublishFileID == 990006);
             Assert.Equal(wrestlers - gone, back.EditWrestlers.Count);
