@@ -11,8 +11,9 @@ namespace WorldSaveTool
         public ViewRingTextureDialog(string texPath, WorkshopTagRingItemType rcType = WorkshopTagRingItemType.None)
         {
             this.InitializeComponent();
-            // A Bitmap built from a path keeps the file open until it is disposed.
-            this.TextureBitmap = new Bitmap(texPath);
+            // A Bitmap built from a path keeps the file open until it is disposed. GDI+ does not
+            // follow MONO_IOMAP, so the path's backslashes become this system's separator.
+            this.TextureBitmap = new Bitmap(texPath.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             this.pbTexture.Image = TextureBitmap;
             // The window is the image plus 24 wide and 32 tall, so a 512x256 texture gives
             // 536x288; MaximumSize stops it growing past that.

@@ -172,6 +172,29 @@ namespace WorldSaveTool.Tests
             Assert.Equal(referees - gone, back.Referees.Count);
         }
 
+        [Fact]
+        public void ViewRingTexture_OpensTheItemsPngFromItsDecalFolder()
+        {
+            SaveData save = LoadSample();
+            string gameDir = Path.Combine(Path.GetTempPath(), "workshoptest-decal"), oldPath = ProgramOptions.Get_GamePath();
+            Directory.CreateDirectory(Path.Combine(gameDir, "Decal", "Mat"));
+            new System.Drawing.Bitmap(4, 2).Save(Path.Combine(gameDir, "Decal", "Mat", "990008.png"));
+            ProgramOptions.Set_GamePath(gameDir);
+            SubscribedItem ring = Subscribe(save, WorkshopItemType.RingCraft, 1, 990008); // SubItem 0: a ring mat
+            int width = 0;
+            try
+            {
+                using (WorkshopInfoDialog dlg = new WorkshopInfoDialog(3, ring.PublishFileID))
+                    Driving<ViewRingTextureDialog>(v => { width = Get<PictureBox>(v, "pbTexture").Image.Width; v.Close(); }, () => Click(dlg, "buttonViewRingTex_Click"));
+            }
+            finally
+            {
+                ProgramOptions.Set_GamePath(oldPath);
+                Directory.Delete(gameDir, true);
+            }
+            Assert.Equal(4, width);
+        }
+
         /// <summary>Builds the stand-in game DLL (stubs/, linked into the test folder) under gameDir, after change.</summary>
         static void BuildStandIn(string gameDir, Func<string, string> change)
         {
