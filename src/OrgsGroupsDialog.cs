@@ -117,8 +117,10 @@ namespace WorldSaveTool {
         private void LoadOrgGroupList() {
             this.treeViewOrgGroups.BeginUpdate();
 
-            // Cleared first: under Mono, Nodes.Clear() would otherwise select the next, stale node.
+            // Cleared first, with the member list: under Mono, Nodes.Clear() would otherwise select
+            // the next, stale node.
             this.treeViewOrgGroups.SelectedNode = null;
+            this.UpdateMemberList();
             this.treeViewOrgGroups.Nodes.Clear();
 
             for (int O = 0; O < Program.CurrentSaveData.OrgDisplayOrder.Count; O++) {

@@ -163,6 +163,7 @@ namespace WorldSaveTool.Tests
                 Select(dlg, "Grp1");
                 Answering(DialogResult.Yes, () => Click(dlg, "buttonDelete_Click"));
                 Type(dlg, "textBoxLongName", "Stale"); // no selection is left, so no other group is renamed
+                Assert.Empty(Get<ListBox>(dlg, "listBoxMemberWrestlers").Items); // nor members to move from it
                 dlg.Close();
             }
             Assert.DoesNotContain(save.Groups, g => g.LongName == "Stale");
