@@ -816,9 +816,9 @@ namespace WorldSaveTool {
         }
 
         /// <summary>
-        /// Compares by position. An entry whose index is now past the live list's end is skipped,
-        /// and a removal that shifts indices makes later pairs compare different entries. Orgs are
-        /// flagged on name changes; groups also on alignment.
+        /// Compares by position; each removal also drops its snapshot entry (Delete_CheckGroupOrg),
+        /// so the pairs stay aligned. An entry whose index is now past the live list's end is
+        /// skipped. Orgs are flagged on name changes; groups also on alignment.
         /// </summary>
         private void CheckTeamData() {
             // Check Org/Group data differences.

@@ -312,8 +312,8 @@ namespace WorldSaveTool
 
         /// <summary>
         /// NewAuthorID 0 means clear, and the item's entry is removed from the author map. Any
-        /// other value inserts or overwrites the entry, and the author DB is then written to its
-        /// default location.
+        /// other value inserts or overwrites the entry. Either way the labels show the result and
+        /// the author DB is then written to its default location.
         /// </summary>
         private void buttonSubWresUpdateAuthor_Click(object sender, EventArgs e)
         {
