@@ -33,6 +33,9 @@ namespace WorldSaveTool.Tests
             FileDialog fd = f.GetType().GetField("owner", Any)?.GetValue(f) as FileDialog;
             if (fd == null) return;
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fd)).Text = path;
+            // Mono's folder reader thread crashes the process if the dialog closes before it ends.
+            object vfs = typeof(FileDialog).GetField("vfs", Any).GetValue(fd);
+            ((System.Threading.Thread)vfs.GetType().GetField("worker", Any).GetValue(vfs))?.Join();
             ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(fd)).PerformClick();
         }, action);
 

@@ -89,6 +89,8 @@ namespace WorldSaveTool.Tests
             {
                 object fd = Get<object>(f, "owner");
                 Get<ComboBox>(fd, "fileNameComboBox").Text = path;
+                // Mono's folder reader thread crashes the process if the dialog closes before it ends.
+                Get<System.Threading.Thread>(Get<object>(fd, "vfs"), "worker")?.Join();
                 Get<Button>(fd, "openSaveButton").PerformClick();
             });
         }
