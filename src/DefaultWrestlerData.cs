@@ -56,7 +56,7 @@ namespace WorldSaveTool {
                 case 28: return "Caroline Collins";
                 case 29: return "Jamie Wilson";
                 case 30: return "Lindsey Stewart";
-                case 1000: return "Yoshihiro Takayama";
+                case 1000: return new DLCInfo().DLCNames[0];
 
                 // -1 marks an empty slot.
                 case -1: return "(not used)";
