@@ -137,17 +137,21 @@ namespace WorldSaveTool
             else
             {
                 // ReturnsToWorld
-                nudHeadScale.Value = (decimal)(curCostume.PartsScale[0] * 100);
+                // The ValueChanged handlers write with the newer indices, so the stored scales are
+                // read from a copy and put back once the controls are set.
+                float[] oldScales = (float[])curCostume.PartsScale.Clone();
+                nudHeadScale.Value = (decimal)(oldScales[0] * 100);
                 // Older saves keep fewer scales, shared across controls: chest and waist use [1],
                 // both arm controls [2], hand [3], and thigh, shin and foot [4].
-                nudChestScale.Value = (decimal)(curCostume.PartsScale[1] * 100);
-                nudWaistScale.Value = (decimal)(curCostume.PartsScale[1] * 100);
-                nudUArmScale.Value = (decimal)(curCostume.PartsScale[2] * 100);
-                nudFArmScale.Value = (decimal)(curCostume.PartsScale[2] * 100);
-                nudHandScale.Value = (decimal)(curCostume.PartsScale[3] * 100);
-                nudThighScale.Value = (decimal)(curCostume.PartsScale[4] * 100);
-                nudShinScale.Value = (decimal)(curCostume.PartsScale[4] * 100);
-                nudFootScale.Value = (decimal)(curCostume.PartsScale[4] * 100);
+                nudChestScale.Value = (decimal)(oldScales[1] * 100);
+                nudWaistScale.Value = (decimal)(oldScales[1] * 100);
+                nudUArmScale.Value = (decimal)(oldScales[2] * 100);
+                nudFArmScale.Value = (decimal)(oldScales[2] * 100);
+                nudHandScale.Value = (decimal)(oldScales[3] * 100);
+                nudThighScale.Value = (decimal)(oldScales[4] * 100);
+                nudShinScale.Value = (decimal)(oldScales[4] * 100);
+                nudFootScale.Value = (decimal)(oldScales[4] * 100);
+                oldScales.CopyTo(curCostume.PartsScale, 0);
             }
 
             // update costume layer panels

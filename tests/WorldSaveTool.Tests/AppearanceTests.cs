@@ -155,6 +155,22 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
+        public void OlderSave_ShowsEachOfItsFiveScalesAndKeepsThem()
+        {
+            Open(0);
+            Program.CurrentSaveData.SaveDataVersion = 3;
+            float[] five = { 1.0f, 1.1f, 1.2f, 1.3f, 1.4f };
+            five.CopyTo(Program.CurrentSaveData.EditWrestlers[0].Appearance.Costumes[0].PartsScale, 0);
+            string warning = null;
+            Then(f => f.GetType().Name == "MessageBoxForm", f => { warning = Get<string>(f, "msgbox_text"); f.Controls.OfType<Button>().First().PerformClick(); });
+            var dlg = new AppearanceDialog(Program.CurrentSaveData.EditWrestlers[0].Appearance);
+            Assert.NotNull(warning);
+            Assert.Equal(120, Get<NumericUpDown>(dlg, "nudFArmScale").Value);
+            Assert.Equal(140, Get<NumericUpDown>(dlg, "nudFootScale").Value);
+            Assert.Equal(five, dlg.WorkingAppearance.Costumes[0].PartsScale.Take(5));
+        }
+
+        [Fact]
         public void ColorDialog_ReturnsFreshCopy_AndEditSurvivesCostumeSwitch()
         {
             var dlg = Open(0);
