@@ -156,9 +156,12 @@ namespace WorldSaveTool
 
             c.PriorityAction_Low.CopyTo(PriorityAction_Low, 0);
             c.PriorityAction_High.CopyTo(PriorityAction_High, 0);
-            // This is an array copy of PrioritySlot references, so afterwards both objects point
-            // to the same slot instances.
-            c.PrioritySlots.CopyTo(PrioritySlots, 0);
+            // Each slot is copied into a new PrioritySlot, so the two objects share no slot
+            // instances afterwards.
+            for (int i = 0; i < c.PrioritySlots.Length; i ++)
+            {
+                PrioritySlots[i] = new PrioritySlot(c.PrioritySlots[i].MoveSlot, c.PrioritySlots[i].Action);
+            }
 
             PersonalTraits = c.PersonalTraits;
 
