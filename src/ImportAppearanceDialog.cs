@@ -374,14 +374,16 @@ namespace WorldSaveTool
             bool[] importCosIsValid = new bool[4] {
                 true, ImportedAppearance.Costumes[1].IsValid, ImportedAppearance.Costumes[2].IsValid, ImportedAppearance.Costumes[3].IsValid };
 
-            // Slots whose validity changed are packed toward index 1 in order. Example: original
-            // validity {T,F,F,F} and import {T,F,T,F}. At a = 2 the flags differ and copyToIndex
-            // is 1, so costume 2 moves to slot 1, slot 2 becomes invalid, and copyToIndex becomes
-            // 2.
+            // Slots made valid only by the import are packed, in order, into the first slots after
+            // those the original already uses. Example: original validity {T,F,F,F} and import
+            // {T,F,T,F}. At a = 2 only the import is valid and copyToIndex is 1, so costume 2 moves
+            // to slot 1, slot 2 becomes invalid, and copyToIndex becomes 2.
             int copyToIndex = 1;
             for(int a = 1; a < ImportedAppearance.Costumes.Length; a++)
             {
-                if(importCosIsValid[a] != originalCosIsValid[a])
+                if (originalCosIsValid[a])
+                    copyToIndex = a + 1;
+                if(importCosIsValid[a] && !originalCosIsValid[a])
                 {
                     // When the slot is already in place it must not be copied onto itself. The
                     // clearing below would then wipe its own replace flags and mark it invalid.

@@ -155,6 +155,46 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
+        public void FpwapxImport_IntoAUsedSlotAndPastTheUsedOnes()
+        {
+            // Wrestler 0 exports costumes 2 and 3, told apart by their foot scales.
+            var src = Open(0);
+            src.WorkingAppearance.Costumes[1].PartsScale[8] = 1.2f;
+            src.WorkingAppearance.Costumes[2].PartsScale[8] = 1.3f;
+            string path = TempPath(".fpwapx");
+            Then<ExportAppearanceDialog>(e =>
+            {
+                Get<CheckBox>(e, "cbCostume2").Checked = true;
+                Get<CheckBox>(e, "cbCostume3").Checked = true;
+                PickFile(path, 1);
+                Call(e, "buttonExport_Click");
+            });
+            Call(src, "buttonExportAppearance_Click");
+
+            // Wrestler 1 uses costumes 1 and 2; costume 2 goes into slot 2 and costume 3 into slot 4.
+            var dst = new AppearanceDialog(Program.CurrentSaveData.EditWrestlers[1].Appearance);
+            var costumes = dst.WorkingAppearance.Costumes;
+            costumes[1].IsValid = true;
+            costumes[2].IsValid = false;
+            costumes[3].IsValid = false;
+            PickFile(path, 1);
+            Then<ImportAppearanceDialog>(i =>
+            {
+                foreach (string cb in new[] { "cbCostume2", "cbCostume3" })
+                {
+                    Get<CheckBox>(i, cb).Checked = true;
+                    Call(i, cb + "_Click");
+                }
+                Get<ComboBox>(i, "comboBoxSlot3").SelectedIndex = 3;
+                Call(i, "buttonImportAppearances_Click");
+            });
+            Call(dst, "buttonImportAppearance_Click");
+            // Costume 3 is packed into the first unused slot, after the used ones.
+            Assert.Equal(new[] { 1.2f, 1.3f }, costumes.Skip(1).Take(2).Select(c => c.PartsScale[8]));
+            Assert.True(costumes[2].IsValid && !costumes[3].IsValid);
+        }
+
+        [Fact]
         public void OlderSave_ShowsEachOfItsFiveScalesAndKeepsThem()
         {
             Open(0);
