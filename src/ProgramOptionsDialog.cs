@@ -67,9 +67,8 @@ namespace WorldSaveTool
 
             if (Directory.Exists(tbPathFPW.Text))
             {
-                // The browser starts one level above an existing typed folder: C:\Games\X opens at
-                // C:\Games.
-                folderSelectDialog.SelectedPath = Path.GetDirectoryName(tbPathFPW.Text);
+                // The browser starts at an existing typed folder, so OK without a change keeps it.
+                folderSelectDialog.SelectedPath = tbPathFPW.Text;
             }
             else
             {
@@ -91,7 +90,7 @@ namespace WorldSaveTool
             
             if (Directory.Exists(tbPathWorkshop.Text))
             {
-                folderSelectDialog.SelectedPath = Path.GetDirectoryName(tbPathWorkshop.Text);
+                folderSelectDialog.SelectedPath = tbPathWorkshop.Text;
             }
             else
             {

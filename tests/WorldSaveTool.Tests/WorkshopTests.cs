@@ -254,7 +254,18 @@ namespace WorldSaveTool.Tests
             {
                 FillAndOK(new ProgramOptionsDialog(), "tbPathFPW", TestDir, "tbPathWorkshop", ExeDir);
                 using (ProgramOptionsDialog dlg = new ProgramOptionsDialog())
+                using (Timer ok = new Timer { Interval = 20 })
                 {
+                    // Browse, then OK in the folder browser without a change, keeps each folder.
+                    ok.Tick += (s, e) =>
+                    {
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
+                        if (f != null) Get<Button>(Get<object>(f, "owner"), "okButton").PerformClick();
+                    };
+                    ok.Start();
+                    Click(dlg, "buttonBrowsePathFPW_Click");
+                    Click(dlg, "buttonBrowsePathWorkshop_Click");
+                    Assert.Equal(ExeDir, Get<TextBox>(dlg, "tbPathWorkshop").Text);
                     Assert.Equal(TestDir, Get<TextBox>(dlg, "tbPathFPW").Text);
                     Get<TextBox>(dlg, "tbPathFPW").Text = "/nowhere";
                     Click(dlg, "buttonCancel_Click");
