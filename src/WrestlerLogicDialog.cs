@@ -1505,14 +1505,6 @@ namespace WorldSaveTool
             {
                 case 16: // Back Reversal
                 case 17: // Opponent Outside
-                case 22: // Priority
-                case 23: // Priority
-                case 24: // Priority
-                case 25: // Priority
-                case 26: // Priority
-                case 27: // Priority
-                case 28: // Priority
-                case 29: // Priority
                     numColumns = 1;
                     break;
                 case 0: // Standing
@@ -1526,6 +1518,18 @@ namespace WorldSaveTool
                 case 12: // Guard Position
                 case 13: // Facelock
                 case 14: // Back Mount
+                case 19: // Priority
+                case 20: // Priority
+                case 21: // Priority
+                case 22: // Priority
+                case 23: // Priority
+                case 24: // Priority
+                case 25: // Priority
+                case 26: // Priority
+                case 27: // Priority
+                case 28: // Priority
+                case 29: // Priority
+                case 30: // Priority
                     numColumns = 2;
                     break;
                 case 1: // Front Grapple
@@ -1536,9 +1540,6 @@ namespace WorldSaveTool
                     numColumns = 3;
                     break;
                 case 18: // Performance (Taunt)
-                case 19: // Priority
-                case 20: // Priority
-                case 21: // Priority
                     numColumns = 4;
                     break;
             }
@@ -1553,7 +1554,7 @@ namespace WorldSaveTool
             {
                 // Columns are checked in order, and the first failing column ends the check with
                 // false.
-                for (int i = 0; i < numColumns; i++)
+                for (int i = 1; i <= numColumns; i++)
                 {
                     if (!ValidateLogicGrid_Column(sectionNum, i))
                         return false;
@@ -1582,6 +1583,7 @@ namespace WorldSaveTool
                 case 27: // Priority
                 case 28: // Priority
                 case 29: // Priority
+                case 30: // Priority
                     numRows = 1;
                     break;
                 case 16: // Back Reversal
@@ -1608,6 +1610,11 @@ namespace WorldSaveTool
                 case 3: // Hammer Throw
                 case 9: // Stun Near Corner
                     numRows = 7;
+                    break;
+                case 0: // Standing
+                case 7: // Down Face Up
+                case 8: // Down Face Down
+                    numRows = 8;
                     break;
                 case 1: // Front Grapple
                     numRows = 15;
