@@ -589,6 +589,7 @@ namespace WorldSaveTool
 				oEditWres.FinisherName = dlgWresMoveset.EditingWrestler.FinisherName;
 				dlgWresMoveset.EditingWrestler.Params.MoveVoice.CopyTo(oEditWres.Params.MoveVoice, 0);
 				dlgWresMoveset.EditingWrestler.Params.MoveAttrib.CopyTo(oEditWres.Params.MoveAttrib, 0);
+				dlgWresMoveset.EditingWrestler.Params.MoveSet.CopyTo(oEditWres.Params.MoveSet, 0);
 				
 				UpdateWrestlerDisplay();
 			}
