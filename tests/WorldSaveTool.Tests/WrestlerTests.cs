@@ -96,7 +96,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J1_SelectingShowsSummary()
+        public void SelectingShowsSummary()
         {
             var dlg = Open(1);
             Assert.Equal("10001", Get<TextBox>(dlg, "textBoxWrestlerID").Text);
@@ -105,7 +105,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J3_ProfileWrittenBackWithWeightClass()
+        public void ProfileWrittenBackWithWeightClass()
         {
             var dlg = Open(1);
             WeightClasses wc = W(1).Params.WeightClass == WeightClasses.Heavy ? WeightClasses.Junior : WeightClasses.Heavy;
@@ -122,7 +122,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J5_SkillsWrittenBackAndPointsRecomputed()
+        public void SkillsWrittenBackAndPointsRecomputed()
         {
             var dlg = Open(0);
             // Voice type 40 is one the game no longer has: the dialog warns as it opens and keeps it.
@@ -144,7 +144,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J6_ParametersWrittenBackAndPointsRecomputed()
+        public void ParametersWrittenBackAndPointsRecomputed()
         {
             var dlg = Open(1);
             Then<WrestlerParamsDialog>(p => { Get<NumericUpDown>(p, "nudOffensePunch").Value = 10; Call(p, "buttonOK_Click"); });
@@ -155,7 +155,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J7_MovesetFlagsWrittenBack()
+        public void MovesetFlagsWrittenBack()
         {
             var dlg = Open(0);
             Then<WrestlerMovesetDialog>(m =>
@@ -180,7 +180,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J8_LogicViewShowsCategoriesAndWarnsChangesNotWritten()
+        public void LogicViewShowsCategoriesAndWarnsChangesNotWritten()
         {
             var dlg = Open(0);
             List<string> warning = null;
@@ -200,7 +200,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J9to12_CopyPasteBetweenWrestlers()
+        public void CopyPasteBetweenWrestlers()
         {
             var dlg = Open(0);
             W(0).Params.SpecialSkill = SpecialSkillTypes.Monster;
@@ -222,7 +222,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J13_CloneAppendsCopyWithClearedTextureCache()
+        public void CloneAppendsCopyWithClearedTextureCache()
         {
             var dlg = Open(1);
             int n = Program.CurrentSaveData.EditWrestlers.Count;
@@ -236,7 +236,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J19_DeleteRemovesWrestler()
+        public void DeleteRemovesWrestler()
         {
             var dlg = Open(0);
             int n = Program.CurrentSaveData.EditWrestlers.Count;
@@ -256,7 +256,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J16_FindSelectsMatchByButtonAndCtrlF()
+        public void FindSelectsMatchByButtonAndCtrlF()
         {
             var dlg = Open(0);
             string name = W(1).Params.GetDisplayName();
@@ -279,7 +279,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J15_HashesShownAndExported()
+        public void HashesShownAndExported()
         {
             var dlg = Open(0);
             string path = Path.GetTempFileName() + ".txt", main = null;
@@ -296,7 +296,7 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void J17_J18_ListExports()
+        public void ListExports()
         {
             var dlg = Open(0);
             string byId = Path.GetTempFileName() + ".txt", byOrg = Path.GetTempFileName() + ".txt";
