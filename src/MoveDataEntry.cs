@@ -17,11 +17,11 @@ namespace WorldSaveTool
     }
 
     /// <summary>
-    /// A move renamed in the save. MoveSlot holds the move ID, despite its name.
+    /// A move renamed in the save, by move ID.
     /// </summary>
     public class MoveRename
     {
-        public int MoveSlot;
+        public int MoveID;
         public string NewName = "";
     }
 }

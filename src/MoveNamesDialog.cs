@@ -22,7 +22,7 @@ namespace WorldSaveTool
             // MoveNames[i].
             for(int i = 0; i < Program.CurrentSaveData.MoveNames.Count; i++)
             {
-                dgvMoveNames.Rows[i].Cells[0].Value = Program.CurrentSaveData.MoveNames[i].MoveSlot;
+                dgvMoveNames.Rows[i].Cells[0].Value = Program.CurrentSaveData.MoveNames[i].MoveID;
                 dgvMoveNames.Rows[i].Cells[1].Value = Program.CurrentSaveData.MoveNames[i].NewName;
             }
         }

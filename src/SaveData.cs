@@ -215,7 +215,7 @@ namespace WorldSaveTool
         /// 8 Group: list of GroupData. 9 PresetWrestlerGroup: PresetWrestlerGroup.ReadFromData.
         /// 10 WrestlerDispOrder: int32 preset count (kept as read), then the lists of int32
         ///   WrestlerDisplayOrder, OrgDisplayOrder and GroupDisplayOrder.
-        /// 11 MoveName: list of (int32 MoveSlot, string NewName). 12 TitleMatch: list of TitleData.
+        /// 11 MoveName: list of (int32 MoveID, string NewName). 12 TitleMatch: list of TitleData.
         /// 13 Achievement: 32 x bool. 14 Mission: 56 x int32 MissionClearRank.
         /// 15 OnlineRecords: see OnlineRecordData.ReadFromData. 16 Workshop: WorkshopData.ReadFromData.
         /// 17 DLCInfo: not modelled, kept raw.
@@ -277,7 +277,7 @@ namespace WorldSaveTool
                     GroupDisplayOrder = new List<int>(ReadInts(br, br.ReadInt32()));
                     break;
                 case Define.BTPR_CHUNK_MOVE_NAME:
-                    MoveNames = ReadList(br, () => { MoveRename m = new MoveRename(); m.MoveSlot = br.ReadInt32(); m.NewName = br.ReadString(); return m; });
+                    MoveNames = ReadList(br, () => { MoveRename m = new MoveRename(); m.MoveID = br.ReadInt32(); m.NewName = br.ReadString(); return m; });
                     break;
                 case Define.BTPR_CHUNK_TITLE_MATCH:
                     Titles = ReadList(br, () => { TitleData t = new TitleData(); t.ReadFromData(br); return t; });
@@ -358,7 +358,7 @@ namespace WorldSaveTool
                     WriteInts(bw, GroupDisplayOrder.ToArray());
                     break;
                 case Define.BTPR_CHUNK_MOVE_NAME:
-                    WriteList(bw, MoveNames, m => { bw.Write(m.MoveSlot); bw.Write(m.NewName); });
+                    WriteList(bw, MoveNames, m => { bw.Write(m.MoveID); bw.Write(m.NewName); });
                     break;
                 case Define.BTPR_CHUNK_TITLE_MATCH:
                     WriteList(bw, Titles, t => t.WriteData(bw));
@@ -483,7 +483,7 @@ namespace WorldSaveTool
         {
             foreach (MoveRename rename in MoveNames)
             {
-                if (rename.MoveSlot == moveID)
+                if (rename.MoveID == moveID)
                 {
                     return rename.NewName;
                 }

@@ -367,10 +367,10 @@ namespace WorldSaveTool
 				{
 					bool bFoundRename = false;
 					// A rename stored in the save data wins over the built-in name. A rename
-					// applies when its MoveSlot equals the move ID.
+					// applies when its MoveID equals the move ID.
 					foreach (MoveRename mreTemp in Program.CurrentSaveData.MoveNames)
 					{
-						if (mreTemp.MoveSlot == kvp.Value)
+						if (mreTemp.MoveID == kvp.Value)
 						{
 							cMoveLabel[0].Text = mreTemp.NewName;
 							bFoundRename = true;

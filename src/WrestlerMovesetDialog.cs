@@ -93,7 +93,7 @@ namespace WorldSaveTool
                 // A rename stored in the save data takes precedence over the database name, and
                 // the first matching rename is used.
                 foreach (MoveRename MRenameData in Program.CurrentSaveData.MoveNames)
-                    if (!bFound && MRenameData.MoveSlot == this.EditingWrestler.Params.MoveSet[i])
+                    if (!bFound && MRenameData.MoveID == this.EditingWrestler.Params.MoveSet[i])
                     {
                         bFound = true;
                         MoveNameText = MRenameData.NewName;
@@ -239,7 +239,7 @@ namespace WorldSaveTool
 
                     // First check if its a moveset move with an existing name edit.
                     foreach (MoveRename MRenameData in Program.CurrentSaveData.MoveNames)
-                        if (!bFound && MRenameData.MoveSlot == value)
+                        if (!bFound && MRenameData.MoveID == value)
                         {
                             bFound = true;
                             MoveNameText = MRenameData.NewName;

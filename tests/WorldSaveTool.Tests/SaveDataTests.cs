@@ -140,7 +140,7 @@ namespace WorldSaveTool.Tests
             s.Titles[0].ControllerNum[0] = 0;
             s.Titles[0].MatchRules[29] = 1;
             s.Titles[0].TitleMatch_RecordData.Add(new TitleMatchRecordData { Date = new[] { 2024, 4, 20, 21, 0 }, Champion = "Sam Sample", Username = "Player", DefenseCount = 3 });
-            s.MoveNames.Add(new MoveRename { MoveSlot = 1, NewName = "Sample Punch" });
+            s.MoveNames.Add(new MoveRename { MoveID = 1, NewName = "Sample Punch" });
             s.Achievements[0] = s.Achievements[3] = s.Achievements[7] = true;
             s.MissionClearStatus[0] = MissionClearRank.S;
             s.MissionClearStatus[1] = MissionClearRank.A;

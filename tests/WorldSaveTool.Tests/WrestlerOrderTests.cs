@@ -113,7 +113,7 @@ namespace WorldSaveTool.Tests
             {
                 Assert.Equal(0, Get<DataGridView>(dlg, "dgvMoveNames").Rows.Count);
             }
-            s.MoveNames.Add(new MoveRename { MoveSlot = 123, NewName = "Test Rename" });
+            s.MoveNames.Add(new MoveRename { MoveID = 123, NewName = "Test Rename" });
             using (MoveNamesDialog dlg = new MoveNamesDialog())
             {
                 DataGridViewRow row = Get<DataGridView>(dlg, "dgvMoveNames").Rows.Cast<DataGridViewRow>().Single();
