@@ -549,13 +549,13 @@ namespace WorldSaveTool
                     }
 
                     // pre-convert data to EditWrestlerData
-                    EditWrestlerData danceewd = new EditWrestlerData();
-                    bool isReferee = false;
+                    EditWrestlerData convertedEwd = new EditWrestlerData();
+                    bool usedRemovedVoice = false;
                     // Converted here to get the display name shown by the import dialog.
-                    ReturnsToWorld.ConvertWrestler(fpwef, danceewd, out isReferee);
+                    ReturnsToWorld.ConvertWrestler(fpwef, convertedEwd, out usedRemovedVoice);
 
                     // show import dialog
-                    ImportFPRAppearanceDialog dialog = new ImportFPRAppearanceDialog(danceewd.Params.GetDisplayName(), ofd.FileName, fpwef, WorkingAppearance);
+                    ImportFPRAppearanceDialog dialog = new ImportFPRAppearanceDialog(convertedEwd.Params.GetDisplayName(), ofd.FileName, fpwef, WorkingAppearance);
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         // Only the first converted costume is used, copied into the slot chosen in

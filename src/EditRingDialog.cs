@@ -377,10 +377,10 @@ namespace WorldSaveTool
         {
             RingData newRingData = new RingData();
             
-            Random rndBob = new Random();
+            Random random = new Random();
             // Random.Next gives 0 to Int32.MaxValue - 1, for example "Ring48213", and names are
             // not checked for duplicates. A new Random per click is seeded from the clock.
-            newRingData.Name = string.Format("Ring{0}", rndBob.Next());
+            newRingData.Name = string.Format("Ring{0}", random.Next());
 
             // The ID comes from the save's counter and is read before the increment below. With
             // EditRingNum at 7, the new ring gets 7 and the counter becomes 8. Delete does not

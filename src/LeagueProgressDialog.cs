@@ -192,8 +192,8 @@ namespace WorldSaveTool
                     this.dgvLeagueParticipants.Rows[i].Cells[1].Value = string.Format("{0}: {1}", wrestler, DefaultWrestlerData.GetName(wrestler));
                 else
                 {
-                    int secondWrestler = wrestler - 10000;
-                    this.dgvLeagueParticipants.Rows[i].Cells[1].Value = string.Format("{0}: {1}", wrestler, Program.CurrentSaveData.EditWrestlers[secondWrestler].Params.GetDisplayName());
+                    int editWrestlerIndex = wrestler - 10000;
+                    this.dgvLeagueParticipants.Rows[i].Cells[1].Value = string.Format("{0}: {1}", wrestler, Program.CurrentSaveData.EditWrestlers[editWrestlerIndex].Params.GetDisplayName());
                 }
 
                 // Control

@@ -740,24 +740,24 @@ namespace WorldSaveTool {
                 int OrgRemID = int.Parse(this.treeViewOrgGroups.SelectedNode.Name.Substring(3));
                 
                 // Delete all groups within the organization first.
-                List<int> GroupData = Program.CurrentSaveData.Organization_GetGroupList(OrgRemID);
+                List<int> GroupIDs = Program.CurrentSaveData.Organization_GetGroupList(OrgRemID);
 
-                // GroupData.Count never changes inside the loop, so it ends through the break once
+                // GroupIDs.Count never changes inside the loop, so it ends through the break once
                 // TmpGrpCnt drops below 0. An empty list skips the loop entirely. Going from the
                 // end of the list means that, if the list is ascending, higher indices are removed
                 // before the lower ones still waiting in it.
-                int TmpGrpCnt = GroupData.Count - 1;
-                while (GroupData.Count > 0) {
+                int TmpGrpCnt = GroupIDs.Count - 1;
+                while (GroupIDs.Count > 0) {
                     // Before removing, put wrestlers in the Retired group (0).
-                    Program.CurrentSaveData.Group_Delete(GroupData[TmpGrpCnt]);
+                    Program.CurrentSaveData.Group_Delete(GroupIDs[TmpGrpCnt]);
 
                     // Remove the group at the current index.
-                    Program.CurrentSaveData.Groups.RemoveAt(GroupData[TmpGrpCnt]);
-                    this.Delete_CheckGroupOrg(GroupData[TmpGrpCnt], false);
-                    Program.CurrentSaveData.GroupDisplayOrder.Remove(GroupData[TmpGrpCnt]);
+                    Program.CurrentSaveData.Groups.RemoveAt(GroupIDs[TmpGrpCnt]);
+                    this.Delete_CheckGroupOrg(GroupIDs[TmpGrpCnt], false);
+                    Program.CurrentSaveData.GroupDisplayOrder.Remove(GroupIDs[TmpGrpCnt]);
 
                     // Re-sort the display order.
-                    Program.CurrentSaveData.Group_SetSort(GroupData[TmpGrpCnt]);
+                    Program.CurrentSaveData.Group_SetSort(GroupIDs[TmpGrpCnt]);
 
                     TmpGrpCnt--;
                     if (TmpGrpCnt < 0) {

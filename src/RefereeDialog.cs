@@ -106,12 +106,12 @@ namespace WorldSaveTool {
 			}
 
 			//Instantiate our selected Referee just for ease of accessing.
-			RefereeData wrestler = Program.CurrentSaveData.Referees[this.listBoxReferees.SelectedIndex];
+			RefereeData referee = Program.CurrentSaveData.Referees[this.listBoxReferees.SelectedIndex];
 
 			//Check what we're loading now
 			//First are the names
-			this.textBoxRefereeName.Text = wrestler.Params.Name;
-			this.labelRefereeID.Text = String.Format(Program.Resource_GetString("RefereeDialog_RefereeID"), wrestler.RefereeID);
+			this.textBoxRefereeName.Text = referee.Params.Name;
+			this.labelRefereeID.Text = String.Format(Program.Resource_GetString("RefereeDialog_RefereeID"), referee.RefereeID);
 
 			//Next the type and related stuff
 			//First check if it's a wrokshop referee, and if so get the SubscribedReferee data
@@ -145,15 +145,15 @@ namespace WorldSaveTool {
 			}
 
 			//Next set the parameters
-			comboBoxDownTime.SelectedIndex = wrestler.Params.DownTime;
-			comboBoxFallCount.SelectedIndex = wrestler.Params.FallCount;
-			comboBoxDQCount.SelectedIndex = wrestler.Params.DQCount;
-			comboBoxWalkSpeed.SelectedIndex = wrestler.Params.WalkSpeed;
-			comboBoxOutsideCount.SelectedIndex = wrestler.Params.OutsideCount;
-			comboBoxRumbleTime.SelectedIndex = wrestler.Params.RumbleTime;
-			comboBoxInterfereTime.SelectedIndex = wrestler.Params.InterfereTime;
+			comboBoxDownTime.SelectedIndex = referee.Params.DownTime;
+			comboBoxFallCount.SelectedIndex = referee.Params.FallCount;
+			comboBoxDQCount.SelectedIndex = referee.Params.DQCount;
+			comboBoxWalkSpeed.SelectedIndex = referee.Params.WalkSpeed;
+			comboBoxOutsideCount.SelectedIndex = referee.Params.OutsideCount;
+			comboBoxRumbleTime.SelectedIndex = referee.Params.RumbleTime;
+			comboBoxInterfereTime.SelectedIndex = referee.Params.InterfereTime;
 			// The enum value and the combo index are the same number, in both directions.
-			comboBoxVoiceType.SelectedIndex = (int)wrestler.Params.VoiceType;
+			comboBoxVoiceType.SelectedIndex = (int)referee.Params.VoiceType;
 		}
 
 		private void listBoxReferees_SelectedIndexChanged(object sender, EventArgs e) {
@@ -376,10 +376,10 @@ namespace WorldSaveTool {
 					bool found = false;
 					// Slot 29 of a title's match rules uses the same + 1 encoding. A value of 0 is
 					// skipped.
-					int titleMRCount = title.MatchRules[29];
-					if(titleMRCount > 0) {
-						titleMRCount--;
-						if(titleMRCount == this.listBoxReferees.SelectedIndex) {
+					int titleRef = title.MatchRules[29];
+					if(titleRef > 0) {
+						titleRef--;
+						if(titleRef == this.listBoxReferees.SelectedIndex) {
 							MessageBox.Show(string.Format(DialogStrings.RefereeTitleMatch_Normal, title.TitleName),
 								"Referee officiating Title Match", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							found = true;

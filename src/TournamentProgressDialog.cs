@@ -115,8 +115,8 @@ namespace WorldSaveTool
 				if (wrestlerindex < 0x2710) { dgvTournamentParticipants.Rows[i].Cells["Wrestler"].Value = string.Format("{0}: {1}", wrestlerindex, DefaultWrestlerData.GetName(wrestlerindex)); }
 				else
 				{
-					int priorityindex = wrestlerindex - 0x2710;
-					dgvTournamentParticipants.Rows[i].Cells["Wrestler"].Value = string.Format("{0}: {1}", wrestlerindex, Program.CurrentSaveData.EditWrestlers[priorityindex].Params.GetDisplayName());
+					int editWrestlerIndex = wrestlerindex - 0x2710;
+					dgvTournamentParticipants.Rows[i].Cells["Wrestler"].Value = string.Format("{0}: {1}", wrestlerindex, Program.CurrentSaveData.EditWrestlers[editWrestlerIndex].Params.GetDisplayName());
 				}
 				int controller = trd.GetControlIndexSlot(i);
 				string controllertext = "";

@@ -627,9 +627,9 @@ namespace WorldSaveTool
 			Program.CurrentSaveData.Wrestler_Add(oClonedCopy);
 			
 			// Refresh Wrestler Dropdown
-			int iSelectedWresID = listBoxEditWrestlerList.SelectedIndex;
+			int iSelectedWresIndex = listBoxEditWrestlerList.SelectedIndex;
 			LoadWrestlerList();
-			listBoxEditWrestlerList.SelectedIndex = iSelectedWresID;
+			listBoxEditWrestlerList.SelectedIndex = iSelectedWresIndex;
 		}
 		
 		/// <summary>Wrestler: Delete currently selected Wrestler</summary>

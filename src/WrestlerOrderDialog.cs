@@ -113,10 +113,10 @@ namespace WorldSaveTool
                 // In list order every display-order entry gets exactly one node, in order, so the
                 // node index is also the index into WrestlerDisplayOrder. The grouped view filters
                 // entries, so it uses SelectedWrestlerID instead.
-                int workshopIndex = Program.CurrentSaveData.WrestlerDisplayOrder[tvWrestlerOrderList.SelectedNode.Index];
-                if (workshopIndex >= 10000)
+                int wrestlerID = Program.CurrentSaveData.WrestlerDisplayOrder[tvWrestlerOrderList.SelectedNode.Index];
+                if (wrestlerID >= 10000)
                 {
-                    WrestlerMainDialog wrestlerDialog = new WrestlerMainDialog(workshopIndex - 10000);
+                    WrestlerMainDialog wrestlerDialog = new WrestlerMainDialog(wrestlerID - 10000);
                     wrestlerDialog.ShowDialog();
                     LoadWrestlerList_Order();
                 }

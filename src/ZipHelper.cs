@@ -12,10 +12,10 @@ namespace WorldSaveTool
         /// </summary>
         public static byte[] DecompressBytes(byte[] inData)
         {
-            System.IO.MemoryStream gz = new System.IO.MemoryStream(inData);
+            System.IO.MemoryStream zipStream = new System.IO.MemoryStream(inData);
             System.IO.MemoryStream ret = new System.IO.MemoryStream();
 
-            foreach (ZipEntry e in ZipFile.Read(gz))
+            foreach (ZipEntry e in ZipFile.Read(zipStream))
             {
                 e.Extract(ret);
             }
