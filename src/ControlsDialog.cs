@@ -119,7 +119,6 @@ namespace WorldSaveTool
             comboBoxControllerList.Items.Clear();
             for (int i = 0; i < Program.CurrentSaveData.GamepadControls.Length; i++)
             {
-                GamepadControl control = Program.CurrentSaveData.GamepadControls[i];
                 // Labels are 1-based, but the combo index stays equal to the GamepadControls
                 // index.
                 comboBoxControllerList.Items.Add(String.Format(Program.Resource_GetString("ControlsDialog_ControllerEntry"), i+1));

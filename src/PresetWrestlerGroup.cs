@@ -82,8 +82,7 @@ namespace WorldSaveTool
 	    for(int i = 0; i < this.PresetWrestlerCount; i++){
 		int wid = br.ReadInt32();
 		int gid = br.ReadInt32();
-		PresetWrestlerGroupEntry entr = new PresetWrestlerGroupEntry(wid, gid);
-		this.WrestlerEntries.Add(entr);
+		this.WrestlerEntries.Add(new PresetWrestlerGroupEntry(wid, gid));
 	    }
 	}
 	
@@ -138,8 +137,7 @@ namespace WorldSaveTool
 		    return;
 		}
 	    }
-	    PresetWrestlerGroupEntry newEntr = new PresetWrestlerGroupEntry(wID, gID);
-	    this.WrestlerEntries.Add(newEntr);
+	    this.WrestlerEntries.Add(new PresetWrestlerGroupEntry(wID, gID));
 	}
     }
 }

@@ -140,8 +140,7 @@ namespace WorldSaveTool
                 // Swaps the two bytes, so the result is stored low byte first in reverse of the
                 // layout above. For example red 31 alone packs to 0x001F and is returned as
                 // 0x1F00.
-                UInt16 wap = (UInt16)((((temp & 255) << 8) | ((temp & 65280) >>8)));
-                return wap;
+                return (UInt16)((((temp & 255) << 8) | ((temp & 65280) >>8)));
             }
 
             public void FromColor(Color _c)

@@ -52,41 +52,41 @@ namespace WorldSaveTool
         {
             switch (type)
             {
-                case (int)Define.BTPR_CHUNK_OPTION:
+                case Define.BTPR_CHUNK_OPTION:
                     return "OptionSettings";
-                case (int)Define.BTPR_CHUNK_REMAP:
+                case Define.BTPR_CHUNK_REMAP:
                     return "RemapData";
-                case (int)Define.BTPR_CHUNK_EXT_UI:
+                case Define.BTPR_CHUNK_EXT_UI:
                     return "MenuSettings";
-                case (int)Define.BTPR_CHUNK_STATISTICS:
+                case Define.BTPR_CHUNK_STATISTICS:
                     return "Statistics";
-                case (int)Define.BTPR_CHUNK_EDIT_WRESTLER:
+                case Define.BTPR_CHUNK_EDIT_WRESTLER:
                     return "EditWrestler";
-                case (int)Define.BTPR_CHUNK_EDIT_REF:
+                case Define.BTPR_CHUNK_EDIT_REF:
                     return "EditReferee";
-                case (int)Define.BTPR_CHUNK_EDIT_STAGE:
+                case Define.BTPR_CHUNK_EDIT_STAGE:
                     return "EditRing";
-                case (int)Define.BTPR_CHUNK_EDIT_ORG:
+                case Define.BTPR_CHUNK_EDIT_ORG:
                     return "Organization";
-                case (int)Define.BTPR_CHUNK_EDIT_GROUP:
+                case Define.BTPR_CHUNK_EDIT_GROUP:
                     return "Group";
-                case (int)Define.BTPR_CHUNK_EDIT_GROUP_PRESET:
+                case Define.BTPR_CHUNK_EDIT_GROUP_PRESET:
                     return "PresetWrestlerGroup";
-                case (int)Define.BTPR_CHUNK_DISP_ORDER:
+                case Define.BTPR_CHUNK_DISP_ORDER:
                     return "WrestlerDispOrder";
-                case (int)Define.BTPR_CHUNK_MOVE_NAME:
+                case Define.BTPR_CHUNK_MOVE_NAME:
                     return "MoveName";
-                case (int)Define.BTPR_CHUNK_TITLE_MATCH:
+                case Define.BTPR_CHUNK_TITLE_MATCH:
                     return "TitleMatch";
-                case (int)Define.BTPR_CHUNK_ACHIEVEMENT:
+                case Define.BTPR_CHUNK_ACHIEVEMENT:
                     return "Achievement";
-                case (int)Define.BTPR_CHUNK_MISSION:
+                case Define.BTPR_CHUNK_MISSION:
                     return "Mission";
-                case (int)Define.BTPR_CHUNK_RECORD:
+                case Define.BTPR_CHUNK_RECORD:
                     return "OnlineRecords";
-                case (int)Define.BTPR_CHUNK_WORKSHOP:
+                case Define.BTPR_CHUNK_WORKSHOP:
                     return "Workshop";
-                case (int)Define.BTPR_CHUNK_DLC:
+                case Define.BTPR_CHUNK_DLC:
                     return "DLCInfo";
                 default:
                     return string.Format("unknown chunk type {0}", type);

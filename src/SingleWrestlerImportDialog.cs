@@ -51,7 +51,7 @@ namespace WorldSaveTool
       textBoxBio.Text = ImportedData.BioText;
       // The multiline text box needs "\r\n" line breaks; a bare "\n" in the notes would not start
       // a new line.
-      textBoxNotes.Text = ImportedData.Notes.ToString().Replace("\n", "\r\n");
+      textBoxNotes.Text = ImportedData.Notes.Replace("\n", "\r\n");
     }
 		
     void buttonCancel_Click(object sender, EventArgs e)

@@ -43,8 +43,7 @@ namespace WorldSaveTool
         private string GetItemAuthorSectionHeader(ulong steamID)
         {
             string val;
-            bool succ = Authors.TryGetValue(steamID, out val);
-            if (succ)
+            if (Authors.TryGetValue(steamID, out val))
                 return String.Format("# [{0}; {1}]", val, steamID);
             else
                 return String.Format("# [unknown author; {0}]", steamID);
@@ -213,8 +212,7 @@ namespace WorldSaveTool
                 foreach(var listKVP in AuthorItemsList)
                 {
                     bool val = false;
-                    bool succ = HeaderPrinted.TryGetValue(listKVP.Key, out val);
-                    if (!succ)
+                    if (!HeaderPrinted.TryGetValue(listKVP.Key, out val))
                     {
                         sb.AppendLine("#");
                         // Authors missing from Authors are still written, under an unknown-author
