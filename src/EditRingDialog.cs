@@ -36,7 +36,7 @@ namespace WorldSaveTool
         {
             // Texture support depends on the version of save chunk 6. Below 1 the texture group is
             // hidden, and from 2 the fourth and fifth names are shown as well.
-            var dataVer = Program.CurrentSaveData.SaveDataChunkIndex[6].ChunkVersion;
+            var dataVer = Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_EDIT_STAGE].ChunkVersion;
 
             InitializeComponent();
             
@@ -134,7 +134,7 @@ namespace WorldSaveTool
             this.textBoxCustomTex3.Text = ringData.CustomTextures[2];
 
             // Below version 2 the fourth and fifth boxes are not written here.
-            if (Program.CurrentSaveData.SaveDataChunkIndex[6].ChunkVersion >= 2)
+            if (Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_EDIT_STAGE].ChunkVersion >= 2)
             {
                 textBoxCustomTex4.Text = ringData.CustomTextures[3];
                 textBoxCustomTex5.Text = ringData.CustomTextures[4];

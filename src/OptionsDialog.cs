@@ -32,9 +32,9 @@ namespace WorldSaveTool
             comboBoxDisplayMode.SelectedIndex = (int)Program.CurrentSaveData.Options.DisplayMode;
             comboBoxLanguage.SelectedIndex = (int)Program.CurrentSaveData.Options.DisplayLanguage;
             checkBoxVSync.Checked = Program.CurrentSaveData.Options.UseVSync;
-            // The first chunk's version decides which later options exist: 1 adds resolution, 2
+            // The options chunk's version decides which later options exist: 1 adds resolution, 2
             // the wrestler cache, 3 crowd volume.
-            int chunkVersion = Program.CurrentSaveData.SaveDataChunkIndex[0].ChunkVersion;
+            int chunkVersion = Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_OPTION].ChunkVersion;
             if (chunkVersion < 1)
             {
                 // Resolution and cache sit in the last rows (5 and 6), so lowering RowCount drops

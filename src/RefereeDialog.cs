@@ -67,7 +67,7 @@ namespace WorldSaveTool {
 
 			//If the save doesn't support Voice Type, lets erase any new additions that got created when the user
 			//added additional voice types, so they're not saved to a save that can't use it.
-			if(Program.CurrentSaveData.SaveDataChunkIndex[5].ChunkVersion < 1) {
+			if(Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_EDIT_REF].ChunkVersion < 1) {
 				// Keeps only the first nine voice entries (indexes 0 to 8). With the full list of
 				// 20 items, index 9 is removed eleven times. This runs after the first selection,
 				// so the first UpdateDisplay sees the full list.
@@ -346,7 +346,7 @@ namespace WorldSaveTool {
 				//First we check for the active tournament if it's still in progress due to the fact it overwrites matches.
 				if(Program.CurrentProgressData.CurTournament.InProgressFlag == true) {
 					//Option 29 holds the referee
-					int tournRef = Program.CurrentSaveData.MatchOptions_GetTournamentOption((int)Program.CurrentProgressData.CurTournament.BattleRule, 29);
+					int tournRef = Program.CurrentSaveData.MatchOptions_GetTournamentOption((int)Program.CurrentProgressData.CurTournament.BattleRule, MatchOptionTable.RefereeOption);
 					if(tournRef > 0) {
 						tournRef--;
 						if(tournRef == this.listBoxReferees.SelectedIndex) {
@@ -360,7 +360,7 @@ namespace WorldSaveTool {
 				//Next we do the same for the league.
 				if(Program.CurrentProgressData.CurLeague.InProgressFlag == true) {
 					// Uses the same + 1 encoding of option 29 as the tournament check.
-					int leagueRef = Program.CurrentSaveData.MatchOptions_GetLeagueOption((int)Program.CurrentProgressData.CurLeague.BattleRule, 29);
+					int leagueRef = Program.CurrentSaveData.MatchOptions_GetLeagueOption((int)Program.CurrentProgressData.CurLeague.BattleRule, MatchOptionTable.RefereeOption);
 					if(leagueRef > 0) {
 						leagueRef--;
 						if(leagueRef == this.listBoxReferees.SelectedIndex) {
@@ -376,7 +376,7 @@ namespace WorldSaveTool {
 					bool found = false;
 					// Slot 29 of a title's match rules uses the same + 1 encoding. A value of 0 is
 					// skipped.
-					int titleRef = title.MatchRules[29];
+					int titleRef = title.MatchRules[MatchOptionTable.RefereeOption];
 					if(titleRef > 0) {
 						titleRef--;
 						if(titleRef == this.listBoxReferees.SelectedIndex) {

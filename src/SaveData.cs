@@ -78,7 +78,7 @@ namespace WorldSaveTool
             int[][] options = new int[7][];
             for (int i = 0; i < options.Length; i++)
             {
-                options[i] = new int[40];
+                options[i] = new int[MatchOptionTable.OptionCount];
             }
             return options;
         }
@@ -240,11 +240,11 @@ namespace WorldSaveTool
                 case Define.BTPR_CHUNK_EXT_UI:
                     for (int i = 0; i < 7; i++)
                     {
-                        MatchOptions_Tournament[i] = ReadInts(br, 40);
+                        MatchOptions_Tournament[i] = ReadInts(br, MatchOptionTable.OptionCount);
                     }
                     for (int i = 0; i < 7; i++)
                     {
-                        MatchOptions_League[i] = ReadInts(br, 40);
+                        MatchOptions_League[i] = ReadInts(br, MatchOptionTable.OptionCount);
                     }
                     break;
                 case Define.BTPR_CHUNK_STATISTICS:
@@ -537,13 +537,13 @@ namespace WorldSaveTool
             }
             foreach (int[] rules in ruleSets)
             {
-                if (rules[29] == index + 1)
+                if (rules[MatchOptionTable.RefereeOption] == index + 1)
                 {
-                    rules[29] = 0;
+                    rules[MatchOptionTable.RefereeOption] = 0;
                 }
-                else if (rules[29] > index + 1)
+                else if (rules[MatchOptionTable.RefereeOption] > index + 1)
                 {
-                    rules[29]--;
+                    rules[MatchOptionTable.RefereeOption]--;
                 }
             }
         }

@@ -65,7 +65,7 @@ namespace WorldSaveTool
         public WeightClasses WeightClass;
         public TitleMatchWresNum NumWrestlers;
         public TitleMatchType MatchType;
-        public int[] MatchRules = new int[40];
+        public int[] MatchRules = new int[MatchOptionTable.OptionCount];
         public int[] WrestlerID = new int[4];
         public int[] ControllerNum = new int[4];
         public int[] CostumeNum = new int[4];
@@ -143,8 +143,7 @@ namespace WorldSaveTool
                 this.CostumeNum[i] = br.ReadInt32();
                 this.IsSecond[i] = br.ReadBoolean();
             }
-            // 40 rules are read here because of the array length. WriteData uses a literal 40, so
-            // both must change together.
+            // The array holds MatchOptionTable.OptionCount rules, and WriteData writes as many.
             for (int i = 0; i < this.MatchRules.Length; i++)
             {
                 this.MatchRules[i] = br.ReadInt32();
@@ -190,7 +189,7 @@ namespace WorldSaveTool
                 bw.Write(this.CostumeNum[i]);
                 bw.Write(this.IsSecond[i]);
             }
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < MatchOptionTable.OptionCount; i++)
             {
                 bw.Write(this.MatchRules[i]);
             }
@@ -248,7 +247,7 @@ namespace WorldSaveTool
 
         public void SetFallbackReferee()
         {
-            this.MatchRules[29] = 0; // means fallback to default ref
+            this.MatchRules[MatchOptionTable.RefereeOption] = 0; // means fallback to default ref
         }
         #endregion
     }

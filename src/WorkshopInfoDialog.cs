@@ -699,7 +699,7 @@ namespace WorldSaveTool
                         // referee is set and a stored 4 matches ItemID 3. Only a tournament that
                         // is in progress is checked.
                         Int32 outVal = Program.CurrentSaveData.MatchOptions_GetTournamentOption(
-                            (Int32)Program.CurrentProgressData.CurTournament.BattleRule, 29);
+                            (Int32)Program.CurrentProgressData.CurTournament.BattleRule, MatchOptionTable.RefereeOption);
                         if (outVal > 0)
                         {
                             if (outVal - 1 == temp.ItemID)
@@ -712,7 +712,7 @@ namespace WorldSaveTool
                     if (Program.CurrentProgressData.CurLeague.InProgressFlag)
                     {
                         Int32 outVal = Program.CurrentSaveData.MatchOptions_GetLeagueOption(
-                            (Int32)Program.CurrentProgressData.CurLeague.BattleRule, 29);
+                            (Int32)Program.CurrentProgressData.CurLeague.BattleRule, MatchOptionTable.RefereeOption);
                         if (outVal > 0)
                         {
                             if (outVal - 1 == temp.ItemID)
@@ -733,7 +733,7 @@ namespace WorldSaveTool
 
                         // Titles keep the referee in rule 29 with the same plus-one encoding as
                         // the match options: 0 or less is unset, and 1 matches ItemID 0.
-                        Int32 outVal = item.MatchRules[29];
+                        Int32 outVal = item.MatchRules[MatchOptionTable.RefereeOption];
                         if (outVal > 0)
                         {
                             if (outVal - 1 == temp.ItemID)

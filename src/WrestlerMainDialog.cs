@@ -27,7 +27,7 @@ namespace WorldSaveTool
 			
 			// Chunk 4's version decides whether the texture cache fields exist in this save. The
 			// same test is repeated per wrestler when the display updates.
-			if (Program.CurrentSaveData.SaveDataChunkIndex[4].ChunkVersion > 0)
+			if (Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_EDIT_WRESTLER].ChunkVersion > 0)
 			{
 				labelWrestlerTexCacheID.Visible = true;
 				textBoxTextureCacheID.Visible = true;
@@ -92,7 +92,7 @@ namespace WorldSaveTool
 			// exports use the same offset to turn an ID back into an index.
 			textBoxWrestlerID.Text = string.Format("{0}", 10000 + listBoxEditWrestlerList.SelectedIndex);
 
-			if (Program.CurrentSaveData.SaveDataChunkIndex[4].ChunkVersion > 0)
+			if (Program.CurrentSaveData.SaveDataChunkIndex[Define.BTPR_CHUNK_EDIT_WRESTLER].ChunkVersion > 0)
 			{
 				labelWrestlerTexCacheID.Visible = true;
 				textBoxTextureCacheID.Visible = true;
