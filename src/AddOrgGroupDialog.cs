@@ -32,7 +32,7 @@ namespace WorldSaveTool
             // list stays empty and that assignment throws.
             LoadOrgList();
             comboBoxParentOrg.SelectedIndex = 0;
-            comboBoxGroupAlignment.SelectedIndex = 1;
+            comboBoxGroupAlignment.SelectedIndex = (int)GroupAlignment.Neutral;
         }
 
         #region Event handling implementation

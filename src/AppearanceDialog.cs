@@ -630,14 +630,14 @@ namespace WorldSaveTool
                                 }
 
                                 // import body parts
-                                for (int j = 0; j < 9; ++j)
+                                for (int j = 0; j < CostumeData.NumParts; ++j)
                                 {
                                     // only import as selected
                                     if (dialog.ReplaceAppearance[i,j])
                                     {
                                         // All 16 layers are copied, more than the ten that have
                                         // panels.
-                                        for (int k = 0; k < 16; ++k)
+                                        for (int k = 0; k < CostumeData.NumLayers; ++k)
                                         {
                                             WorkingAppearance.Costumes[i].LayerTex[j, k] = c.LayerTex[j, k];
                                             WorkingAppearance.Costumes[i].Colors[j, k] = c.Colors[j, k];

@@ -8,8 +8,7 @@ namespace WorldSaveTool
         /// <summary>
         /// The 91 move slots of WrestlerParam.MoveSet, MoveAttrib and MoveVoice, in the order
         /// SharedData.MoveSlotNames names them. The files give no order for the game's slots; this
-        /// one groups them by situation and keeps the dive to the outside at slot 15, where
-        /// WrestlerLogicDialog reads it by number.
+        /// one groups them by situation.
         /// </summary>
         public enum Moveset_Normal
         {

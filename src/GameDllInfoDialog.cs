@@ -44,9 +44,8 @@ namespace WorldSaveTool
             int saveDataVersion = (int)saveDataType.GetField("SaveDataVer").GetValue(saveDataType);
             dgvInfo.Rows[1].Cells[0].Value = "Save Data Version";
             dgvInfo.Rows[1].Cells[1].Value = string.Format("{0}", saveDataVersion);
-            // The 6 here must match the value passed to CompareValues_Int.
-            dgvInfo.Rows[1].Cells[2].Value = string.Format("{0}", 6);
-            CompareValues_Int(saveDataVersion, 6, 1);
+            dgvInfo.Rows[1].Cells[2].Value = string.Format("{0}", Define.SAVE_DATA_VER);
+            CompareValues_Int(saveDataVersion, Define.SAVE_DATA_VER, 1);
         }
 
         /// <summary>

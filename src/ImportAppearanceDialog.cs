@@ -41,7 +41,7 @@ namespace WorldSaveTool
         /// forearm, shins, thighs, hands, feet. An entry is true only when that part of that slot
         /// was taken from the export.
         /// </summary>
-        public bool[,] ReplaceAppearance = new bool[4, 9];
+        public bool[,] ReplaceAppearance = new bool[4, CostumeData.NumParts];
         private TableLayoutPanel tlpCostumeParts;
         private Label labelHead;
         private Label labelChest;
@@ -118,7 +118,7 @@ namespace WorldSaveTool
             // PerformSectionImport or when the shift step moves them.
             for (int a = 0; a < 4; a++)
             {
-                for (int b = 0; b < 9; b++)
+                for (int b = 0; b < CostumeData.NumParts; b++)
                 {
                     ReplaceAppearance[a, b] = false;
                 }
@@ -225,7 +225,7 @@ namespace WorldSaveTool
 
             // Each part carries 16 layers of texture, color and highlight intensity, and all three
             // are copied together.
-            for (int a = 0; a < 16; a++)
+            for (int a = 0; a < CostumeData.NumLayers; a++)
             {
                 ImportedAppearance.Costumes[destCos].LayerTex[part, a] = AppearanceExportToImport.ExportedData.Costumes[srcCos].LayerTex[part, a];
                 ImportedAppearance.Costumes[destCos].Colors[part, a] = AppearanceExportToImport.ExportedData.Costumes[srcCos].Colors[part, a];
@@ -260,7 +260,7 @@ namespace WorldSaveTool
                 ImportedAppearance.Costumes[slot1_origIndex].IsValid = true;
                 // All nine part scales come along whenever the costume is checked, even if none of
                 // its part boxes are checked.
-                for(int a = 0; a < 9; a++)
+                for(int a = 0; a < CostumeData.NumParts; a++)
                 {
                     ImportedAppearance.Costumes[slot1_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[0].PartsScale[a];
                 }
@@ -291,7 +291,7 @@ namespace WorldSaveTool
             if (cbCostume2.Enabled && cbCostume2.Checked)
             {
                 ImportedAppearance.Costumes[slot2_origIndex].IsValid = true;
-                for (int a = 0; a < 9; a++)
+                for (int a = 0; a < CostumeData.NumParts; a++)
                 {
                     ImportedAppearance.Costumes[slot2_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[1].PartsScale[a];
                 }
@@ -318,7 +318,7 @@ namespace WorldSaveTool
             if (cbCostume3.Enabled && cbCostume3.Checked)
             {
                 ImportedAppearance.Costumes[slot3_origIndex].IsValid = true;
-                for (int a = 0; a < 9; a++)
+                for (int a = 0; a < CostumeData.NumParts; a++)
                 {
                     ImportedAppearance.Costumes[slot3_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[2].PartsScale[a];
                 }
@@ -346,7 +346,7 @@ namespace WorldSaveTool
             if (cbCostume4.Enabled && cbCostume4.Checked)
             {
                 ImportedAppearance.Costumes[slot4_origIndex].IsValid = true;
-                for (int a = 0; a < 9; a++)
+                for (int a = 0; a < CostumeData.NumParts; a++)
                 {
                     ImportedAppearance.Costumes[slot4_origIndex].PartsScale[a] = AppearanceExportToImport.ExportedData.Costumes[3].PartsScale[a];
                 }
@@ -399,7 +399,7 @@ namespace WorldSaveTool
                         ImportedAppearance.Costumes[a].IsValid = false;
 
                         //Copy where we replaced for this IsValid check, then clear them for our original spot.
-                        for (int b = 0; b < 9; b++)
+                        for (int b = 0; b < CostumeData.NumParts; b++)
                         {
                             // The replace flags travel with the costume, so the caller sees them
                             // at the slot the costume ended up in.

@@ -15,7 +15,7 @@ namespace WorldSaveTool
         /// <summary>
         /// The save version this program reads and writes.
         /// </summary>
-        public const int SupportedSaveVersion = 6;
+        public const int SupportedSaveVersion = Define.SAVE_DATA_VER;
 
         public MainForm()
         {

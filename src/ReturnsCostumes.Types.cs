@@ -191,9 +191,9 @@ namespace WorldSaveTool
             public CostumeBodyPartLayers PartType;
             public bool IsBaseItem;
             /// <summary>
-            /// One slot per body size; CostumeBodyPartSizes.Num is 7.
+            /// One slot per body size.
             /// </summary>
-            public string[] MainTexture = new string[7];
+            public string[] MainTexture = new string[(int)CostumeBodyPartSizes.Num];
             public Dictionary<CostumeBodyPartSizes, List<string> > ExtraTexture =  new Dictionary<CostumeBodyPartSizes, List<string>>();
 
             public WorldLogicalCostumeItem(CostumeBodyPartLayers _type, bool _base,  List<string> _mainTex, Dictionary<CostumeBodyPartSizes, List<string>> _secondTex = null)

@@ -338,37 +338,37 @@ namespace WorldSaveTool
         {
             switch(fightStyle)
             {
-                case 0:
+                case (int)FightStyles.Orthodox:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Ducking");
-                case 1:
+                case (int)FightStyles.Technician:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Leapfrog");
-                case 2:
+                case (int)FightStyles.Amateur:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 3:
+                case (int)FightStyles.Ground:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 4:
+                case (int)FightStyles.Power:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Ducking");
-                case 5:
+                case (int)FightStyles.American:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Ducking");
-                case 6:
+                case (int)FightStyles.Junior:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Sliding");
-                case 7:
+                case (int)FightStyles.Luchador:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Leapfrog");
-                case 8:
+                case (int)FightStyles.Heel:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 9:
+                case (int)FightStyles.Mysterious:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Ducking");
-                case 10:
+                case (int)FightStyles.Shooter:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 11:
+                case (int)FightStyles.Fighter:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 12:
+                case (int)FightStyles.Grappler:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 13:
+                case (int)FightStyles.Panther:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Leapfrog");
-                case 14:
+                case (int)FightStyles.Giant:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_None");
-                case 15:
+                case (int)FightStyles.Vicious:
                     return Program.Resource_GetString("WrestlerLogicDialog_Evade_Ducking");
                 // An unmapped style yields a visible "invalid N" label instead of throwing, so the
                 // Hammer Throw table still loads.
@@ -1133,7 +1133,7 @@ namespace WorldSaveTool
                 Program.Resource_GetString("WrestlerLogicDialog_Entry_LeaveRing"));
             CPULogicGrid_AddLabelCell(2,
                 string.Format(Program.Resource_GetString("WrestlerLogicDialog_Entry_DiveOut"),
-                GetMoveName(EditingWrestler.Params.MoveSet[15])));
+                GetMoveName(EditingWrestler.Params.MoveSet[(int)DataEnumerations.Moveset_Normal.OutsideRing_SlingshotFromRingFinish_Large])));
             CPULogicGrid_AddLabelCell(3,
                 string.Format(Program.Resource_GetString("WrestlerLogicDialog_Entry_RunDive"),
                 GetMoveName(EditingWrestler.Params.MoveSet[(int)DataEnumerations.Moveset_Normal.OutsideRing_RunFromRingFinish_Large])));
