@@ -1,5 +1,5 @@
 //==============================================================================
-// Filename: File_Config.cs
+// Filename: ProgramOptions.cs
 //   Holds program option read/write code for ease of access and clarity in the
 //   main saveTool.
 //==============================================================================

@@ -13,7 +13,7 @@ namespace WorldSaveTool
   public class WrestlerHashDialog : Form
   {
     EditWrestlerData Wrestler = new EditWrestlerData();
-    int WresID;
+    int EditID;
     System.Drawing.Color DefaultModelHashColor = System.Drawing.Color.Salmon;
     /// <summary>
     /// Known default hashes in uppercase hex. They are matched by exact, case-sensitive string
@@ -40,11 +40,11 @@ namespace WorldSaveTool
         // Every hash in this dialog is computed from Wrestler, which is filled here from ewd. ewd
         // is not read after this point.
         Wrestler.DeepCopy(ewd);
-        WresID = editID;
+        EditID = editID;
         
         // The shown ID is editID plus 10000, so an editID of 5 appears as 10005. Both export files
         // use the same offset.
-        labelHashValueInfo.Text = string.Format( Program.Resource_GetString("WrestlerHashDialog_MainCaption"), Wrestler.Params.GetDisplayName().Trim(), WresID+10000);
+        labelHashValueInfo.Text = string.Format( Program.Resource_GetString("WrestlerHashDialog_MainCaption"), Wrestler.Params.GetDisplayName().Trim(), EditID+10000);
 
         textBoxHashMain.Text = GenerateMainHash();
         textBoxHashProfile.Text = GenerateProfileHash();
@@ -284,7 +284,7 @@ namespace WorldSaveTool
 
             // This uses Write, not WriteLine, so the hash below lands on the same line as this
             // label.
-            sw.Write(string.Format("SHA256 Main Hash for (ID {1}) {0}: ", Wrestler.Params.GetDisplayName().Trim(), WresID+10000));
+            sw.Write(string.Format("SHA256 Main Hash for (ID {1}) {0}: ", Wrestler.Params.GetDisplayName().Trim(), EditID+10000));
 
             // The hash is recomputed from Wrestler here rather than read from the text boxes.
             sw.WriteLine(GenerateMainHash());
@@ -306,7 +306,7 @@ namespace WorldSaveTool
             // The header holds the name with the offset ID, then the source save path, then a
             // blank line. One labelled hash per line follows, in the same order as the dialog
             // rows.
-            sw.WriteLine( string.Format("SHA256 Hashes for (ID {1}) {0}", Wrestler.Params.GetDisplayName().Trim(), WresID+10000));
+            sw.WriteLine( string.Format("SHA256 Hashes for (ID {1}) {0}", Wrestler.Params.GetDisplayName().Trim(), EditID+10000));
             sw.WriteLine( string.Format("Data calculated from Save File {0}", Program.CurrentSaveData.Path));
             sw.WriteLine(string.Empty);
 
