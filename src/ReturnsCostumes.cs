@@ -99,16 +99,16 @@ namespace WorldSaveTool
 
         private static float ConvertReturnsBodyPartScale(int scaleVal)
         {
-            // A 6-bit field read as signed: 0 to 30 scale up, anything else is taken as a negative
+            // A 6-bit field read as signed: 0 to 31 scale up, anything else is taken as a negative
             // offset from 64. Example: 10 gives (100 + 10) / 100 = 1.10; 60 gives 64 - 60 = 4,
             // then (100 - 4) / 100 = 0.96.
-            if (scaleVal >= 0 && scaleVal < 31)
+            if (scaleVal >= 0 && scaleVal < 32)
             {
                 return (float)((100 + scaleVal)) / 100;
             }
             else
             {
-                // Values 31 to 63 land here, so 31 gives 33 and a scale of 0.67. Inputs outside
+                // Values 32 to 63 land here, so 32 gives 32 and a scale of 0.68. Inputs outside
                 // 0..63 can't come from the callers, because they mask with 0x3F.
                 int newScaleVal = 64 - scaleVal;
                 return (float)((100 - newScaleVal)) / 100;
@@ -171,8 +171,8 @@ namespace WorldSaveTool
             int legBodyScale = (bodyPartScaleBitmask >> 18) & 0x3F;
             int feetBodyScale = (bodyPartScaleBitmask >> 24) & 0x3F;
             // Saves below version 4 keep five scale slots. Later saves keep nine, so the five
-            // source values are spread across them: waist fills 1-2, arm fills 3-4, and feet fills
-            // 6-8.
+            // source values are spread across them in array order, as in older saves: waist fills
+            // 1-2, arm 3-4, leg the hand (7), and feet shin, thigh and foot (5, 6, 8).
             if (Program.CurrentSaveData.SaveDataVersion < 4)
             {
                 impCostume.PartsScale[0] = ConvertReturnsBodyPartScale(chestBodyScale);
@@ -188,9 +188,9 @@ namespace WorldSaveTool
                 impCostume.PartsScale[2] = ConvertReturnsBodyPartScale(waistBodyScale);
                 impCostume.PartsScale[3] = ConvertReturnsBodyPartScale(armBodyScale);
                 impCostume.PartsScale[4] = ConvertReturnsBodyPartScale(armBodyScale);
-                impCostume.PartsScale[5] = ConvertReturnsBodyPartScale(legBodyScale);
+                impCostume.PartsScale[5] = ConvertReturnsBodyPartScale(feetBodyScale);
                 impCostume.PartsScale[6] = ConvertReturnsBodyPartScale(feetBodyScale);
-                impCostume.PartsScale[7] = ConvertReturnsBodyPartScale(feetBodyScale);
+                impCostume.PartsScale[7] = ConvertReturnsBodyPartScale(legBodyScale);
                 impCostume.PartsScale[8] = ConvertReturnsBodyPartScale(feetBodyScale);
             }
 

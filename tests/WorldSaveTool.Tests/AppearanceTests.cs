@@ -78,7 +78,7 @@ namespace WorldSaveTool.Tests
         }
 
         // Test-side writer of the .fpwedit layout documented in FPWEditFile.ReadFromFile.
-        static string WriteFpwEdit(string name, int voice, byte stance, byte bodySize, int chestScale, int recordLength = 0x2CA)
+        static string WriteFpwEdit(string name, int voice, byte stance, byte bodySize, int scaleFields, int recordLength = 0x2CA)
         {
             string path = TempPath(".fpwedit");
             byte[] rec = new byte[recordLength];
@@ -86,7 +86,7 @@ namespace WorldSaveTool.Tests
             {
                 rec[0x28E] = stance;
                 rec[0x28F] = bodySize;
-                rec[0x2C6] = (byte)chestScale;
+                BitConverter.GetBytes(scaleFields).CopyTo(rec, 0x2C6);
             }
             using (var w = new BinaryWriter(File.Create(path)))
             {
@@ -208,6 +208,29 @@ namespace WorldSaveTool.Tests
             Assert.Equal(120, Get<NumericUpDown>(dlg, "nudFArmScale").Value);
             Assert.Equal(140, Get<NumericUpDown>(dlg, "nudFootScale").Value);
             Assert.Equal(five, dlg.WorkingAppearance.Costumes[0].PartsScale.Take(5));
+        }
+
+        // The same .fpwedit costume, imported into a version 3 and a version 4 save, shows the
+        // same scale on each part: field 1 (31, the top of a field) on the head, field 4 on the
+        // hand, field 5 on shin, thigh and foot.
+        [Fact]
+        public void FprCostumeImport_ScalesShowAlikeInOlderAndNewerSaves()
+        {
+            string path = WriteFpwEdit("Star", 3, 0, 0, 31 | 10 << 18 | 20 << 24);
+            string[] parts = { "Head", "Chest", "Waist", "UArm", "FArm", "Hand", "Thigh", "Shin", "Foot" };
+            foreach (int version in new[] { 3, 4 })
+            {
+                Open(0);
+                Program.CurrentSaveData.SaveDataVersion = version;
+                if (version < 4)
+                    Then(f => f.GetType().Name == "MessageBoxForm", f => f.Controls.OfType<Button>().First().PerformClick());
+                var dlg = new AppearanceDialog(Program.CurrentSaveData.EditWrestlers[0].Appearance);
+                PickFile(path, 2);
+                Then<ImportFPRAppearanceDialog>(i => Call(i, "buttonImport_Click"));
+                Call(dlg, "buttonImportAppearance_Click");
+                Assert.Equal(new decimal[] { 131, 100, 100, 100, 100, 110, 120, 120, 120 },
+                    parts.Select(p => Get<NumericUpDown>(dlg, "nud" + p + "Scale").Value));
+            }
         }
 
         [Fact]
