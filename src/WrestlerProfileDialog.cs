@@ -173,15 +173,15 @@ namespace WorldSaveTool
 
         private void nudBirthMonth_ValueChanged(object sender, EventArgs e)
         {
-            // The index is month − 1. February always caps at 28, whatever the year. For example,
-            // day 31 with the month changed to April becomes 30.
+            // The index is month − 1. February caps at 29, so a 29 February birthday fits. For
+            // example, day 31 with the month changed to April becomes 30.
             nudBirthDay.Maximum = NumDaysInMonth[(int)nudBirthMonth.Value - 1];
             if (nudBirthDay.Value > nudBirthDay.Maximum)
             {
                 nudBirthDay.Value = nudBirthDay.Maximum;
             }
         }
-        private int[] NumDaysInMonth = new int[12] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+        private int[] NumDaysInMonth = new int[12] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
     }
 
 }

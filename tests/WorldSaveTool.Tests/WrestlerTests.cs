@@ -105,10 +105,12 @@ namespace WorldSaveTool.Tests
         }
 
         [Fact]
-        public void ProfileWrittenBackWithWeightClass()
+        public void ProfileWrittenBackWithWeightClassAndLeapDayBirthday()
         {
             var dlg = Open(1);
             WeightClasses wc = W(1).Params.WeightClass == WeightClasses.Heavy ? WeightClasses.Junior : WeightClasses.Heavy;
+            W(1).Params.BirthMonth = 2;
+            W(1).Params.BirthDay = 29;
             Then<WrestlerProfileDialog>(p =>
             {
                 Get<TextBox>(p, "textBoxShortName").Text = "Renamed";
@@ -119,6 +121,7 @@ namespace WorldSaveTool.Tests
             Reopen();
             Assert.Equal("Renamed", W(1).Params.Name1);
             Assert.Equal(wc, W(1).Params.WeightClass);
+            Assert.Equal(29, W(1).Params.BirthDay);
         }
 
         [Fact]
