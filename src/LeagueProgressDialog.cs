@@ -6,19 +6,12 @@ namespace WorldSaveTool
 {
     public partial class LeagueProgressDialog : Form
     {
-        /// <summary>
-        /// Count of used slots in the block picked on the participant tab; the score table sizes
-        /// its rows from this, not from its own block.
-        /// </summary>
-        int NumParticipants = 0;
         // Slot number (RegisterData index) of each entry in cbParticipantSlot.
         List<int> ParticipantSlots = new List<int>();
 
         public LeagueProgressDialog()
         {
             this.InitializeComponent();
-            // LoadParticipants must run before LoadScores, because the score table takes its row
-            // count from NumParticipants, which LoadParticipants sets.
             this.LoadLeagueData();
             this.LoadParticipants();
             this.LoadScores();
@@ -98,7 +91,6 @@ namespace WorldSaveTool
 
         private void UpdateParticipantSlots()
         {
-            this.NumParticipants = 0;
             this.ParticipantSlots.Clear();
 
             this.cbParticipantSlot.Items.Clear();
@@ -112,7 +104,6 @@ namespace WorldSaveTool
                     this.cbParticipantSlot.Items.Add(
                         string.Format("Slot {0}", slot + 1));
 
-                    this.NumParticipants++;
                     this.ParticipantSlots.Add(slot);
                 }
             }
@@ -134,12 +125,18 @@ namespace WorldSaveTool
             if (blockIndex < 0)
                 return;
 
-            // Add items
-            if (this.NumParticipants > 0)
-                this.dgvLeagueScores.Rows.Add(this.NumParticipants);
+            // Add items, one row per used slot of this block
+            int numParticipants = 0;
+            foreach (TournamentRegisterData data in Program.CurrentProgressData.CurLeague.RegisterData[blockIndex])
+            {
+                if (data.UseFlag)
+                    numParticipants++;
+            }
+            if (numParticipants > 0)
+                this.dgvLeagueScores.Rows.Add(numParticipants);
 
             // Set items
-            for (int i = 0; i < this.NumParticipants; i++)
+            for (int i = 0; i < numParticipants; i++)
             {
                 // Rows count from 0 here, while the block and slot lists count from 1.
                 this.dgvLeagueScores.Rows[i].Cells[0].Value = i;
@@ -164,19 +161,20 @@ namespace WorldSaveTool
 
         private void cbParticipantSlot_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.dgvLeagueParticipants.Rows.Clear();
+
             // Check valid indices
             if (this.cbParticipantBlock.SelectedIndex < 0)
                 return;
 
-            // Items.Clear in UpdateParticipantSlots raises this with -1 first.
+            // Items.Clear in UpdateParticipantSlots raises this with -1 first, which also empties
+            // the grid for a block with no used slot.
             if (this.cbParticipantSlot.SelectedIndex < 0)
                 return;
 
             // Set info
             int blockIndex = this.cbParticipantBlock.SelectedIndex;
             TournamentRegisterData data = Program.CurrentProgressData.CurLeague.RegisterData[blockIndex][this.ParticipantSlots[this.cbParticipantSlot.SelectedIndex]];
-
-            this.dgvLeagueParticipants.Rows.Clear();
 
             // Each registration holds four wrestler, control and costume slots, one row each.
             this.dgvLeagueParticipants.Rows.Add(4);

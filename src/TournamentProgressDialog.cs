@@ -132,9 +132,9 @@ namespace WorldSaveTool
 
 		private void dgvTournamentMatches_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
-			// Only the first three columns (BlueSlot, RedSlot, Winner) hold slot numbers that can
-			// be looked up as participants.
-			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < 0x3)
+			// Only the first two columns (BlueSlot, RedSlot) hold slot numbers that can be looked
+			// up as participants; Winner holds a side.
+			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < 0x2)
 			{
 				int destslot = int.Parse(dgvTournamentMatches.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
 				// Only slot numbers with a matching entry in the participant combo box are

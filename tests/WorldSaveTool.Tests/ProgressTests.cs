@@ -207,6 +207,25 @@ namespace WorldSaveTool.Tests
             Assert.Equal(5, p.CurLeague.FinalTournament_RegisterData[1].WrestlerIndex0);
         }
 
+        // League Progress > Scores sizes each block's table from that block's used slots, whatever
+        // block the Participants tab shows.
+        [Fact]
+        public void LeagueScores_RowsFollowTheirOwnBlock()
+        {
+            OpenSample(ProgressPath);
+            Program.CurrentProgressData.CurLeague.RegisterData[1][0].UseFlag = true;
+            Program.CurrentProgressData.CurLeague.RegisterData[1][1].UseFlag = true;
+            using (var l = new LeagueProgressDialog())
+            {
+                var scores = Field<DataGridView>(l, "dgvLeagueScores");
+                Field<ComboBox>(l, "cbLeagueScoreBlock").SelectedIndex = 1;
+                Assert.Equal(3, scores.Rows.Count);
+                Field<ComboBox>(l, "cbParticipantBlock").SelectedIndex = 1;
+                Field<ComboBox>(l, "cbLeagueScoreBlock").SelectedIndex = 0;
+                Assert.Equal(1, scores.Rows.Count);
+            }
+        }
+
         // Slip S3: a league that never ran (no used entry) opens in the league view.
         [Fact]
         public void LeagueView_NoParticipants_Opens()
