@@ -639,14 +639,14 @@ namespace WorldSaveTool {
                     GrpData.Alignment = AOD.NewAlignment;
                     GrpData.ParentOrganization = AOD.NewParentOrgID;
 
-                    // OrgSortPos ends as the display position of the parent's child with the
-                    // highest group index, and the new group goes right after it. OrgChildCount
-                    // says whether the parent has any group at all.
+                    // OrgSortPos ends as the last display position among the parent's groups, and
+                    // the new group goes right after it. OrgChildCount says whether the parent has
+                    // any group at all.
                     int OrgSortPos = 0;
                     int OrgChildCount = 0;
                     for (int G = 0; G < Program.CurrentSaveData.Groups.Count; G++) {
                         if (Program.CurrentSaveData.Groups[G].ParentOrganization == AOD.NewParentOrgID) {
-                            OrgSortPos = Program.CurrentSaveData.GroupDisplayOrder.IndexOf(G);
+                            OrgSortPos = Math.Max(OrgSortPos, Program.CurrentSaveData.GroupDisplayOrder.IndexOf(G));
                             OrgChildCount++;
                         }
                     }

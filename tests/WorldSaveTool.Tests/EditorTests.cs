@@ -154,6 +154,20 @@ namespace WorldSaveTool.Tests
             Assert.Equal(groups, back.EditWrestlers[0].Params.GroupID);
         }
 
+        // A new group goes after its organization's last group in the display order, not after
+        // the one with the highest group ID.
+        [Fact]
+        public void OrgsGroups_AddGroup_GoesLastInItsOrganization()
+        {
+            SaveData save = LoadSample();
+            save.GroupDisplayOrder.Reverse(1, 2);
+            using (OrgsGroupsDialog dlg = new OrgsGroupsDialog())
+            {
+                Handling<AddOrgGroupDialog>(d => { Get<RadioButton>(d, "rbGroup").Checked = true; Click(d, "buttonOK_Click"); }, () => Click(dlg, "buttonAdd_Click"));
+            }
+            Assert.Equal(new[] { 0, 2, 1, 3 }, SaveAndReopen(save).GroupDisplayOrder);
+        }
+
         [Fact]
         public void OrgsGroups_Delete_RetiresMembersAndKeepsPresetMarks()
         {
