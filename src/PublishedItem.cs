@@ -84,10 +84,6 @@ namespace WorldSaveTool
             ChangeNotes = src.ChangeNotes;
         }
 
-        /// <summary>
-        /// Tag_Category is not reset, so it keeps the enum's default value 0 (ProWrestler) rather
-        /// than None; a copy constructor still overwrites it through CopyFrom.
-        /// </summary>
         protected void Reset()
         {
             ItemType= WorkshopItemType.None;
@@ -101,6 +97,7 @@ namespace WorldSaveTool
             IsAutoEdited = false;
             Title = string.Empty;
             Description = string.Empty;
+            Tag_Category = WorkshopTagCategory.None;
             Tag_Style = WorkshopTagStyle.None;
             Tag_Area = WorkshopTagArea.None;
             Tag_Weight = WorkshopTagWeightClass.None;

@@ -394,6 +394,10 @@ namespace WorldSaveTool
                     {
                         listBoxSubscribedWres.SelectedIndex = 0;
                     }
+                    else
+                    {
+                        SubWrestler_ClearFields();
+                    }
                 }
             }
         }
@@ -655,6 +659,10 @@ namespace WorldSaveTool
                     if (listBoxSubscribedRefs.Items.Count > 0)
                     {
                         listBoxSubscribedRefs.SelectedIndex = 0;
+                    }
+                    else
+                    {
+                        SubReferee_ClearFields();
                     }
                 }
             }
