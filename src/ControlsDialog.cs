@@ -70,8 +70,8 @@ namespace WorldSaveTool
             KeycodeNames.Add(272, "Keypad Equals");
             KeycodeNames.Add(273, "Up Arrow");
             KeycodeNames.Add(274, "Down Arrow");
-            KeycodeNames.Add(275, "Left Arrow");
-            KeycodeNames.Add(276, "Right Arrow");
+            KeycodeNames.Add(275, "Right Arrow");
+            KeycodeNames.Add(276, "Left Arrow");
             KeycodeNames.Add(277, "Insert");
             KeycodeNames.Add(278, "Home");
             KeycodeNames.Add(279, "End");

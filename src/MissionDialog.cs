@@ -41,13 +41,13 @@ namespace WorldSaveTool
                     switch (Program.CurrentSaveData.MissionClearStatus[i])
                     {
                         case MissionClearRank.C:
-                            dgvMissionStatus.Rows[i].Cells[1].Style = bColor;
+                            dgvMissionStatus.Rows[i].Cells[1].Style = cColor;
                             break;
                         case MissionClearRank.B:
-                            dgvMissionStatus.Rows[i].Cells[1].Style = aColor;
+                            dgvMissionStatus.Rows[i].Cells[1].Style = bColor;
                             break;
                         case MissionClearRank.A:
-                            dgvMissionStatus.Rows[i].Cells[1].Style = cColor;
+                            dgvMissionStatus.Rows[i].Cells[1].Style = aColor;
                             break;
                         case MissionClearRank.S:
                             dgvMissionStatus.Rows[i].Cells[1].Style = sColor;
