@@ -94,6 +94,9 @@ namespace WorldSaveTool
             this.ParticipantSlots.Clear();
 
             this.cbParticipantSlot.Items.Clear();
+            // Clearing the slot list raises no change event, so the grid is emptied here; a block
+            // with no used slot then shows none.
+            this.dgvLeagueParticipants.Rows.Clear();
             this.cbParticipantSlot.BeginUpdate();
             // Only slots with UseFlag set are listed; a block with none (no league run) selects
             // nothing.
@@ -161,20 +164,19 @@ namespace WorldSaveTool
 
         private void cbParticipantSlot_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.dgvLeagueParticipants.Rows.Clear();
-
             // Check valid indices
             if (this.cbParticipantBlock.SelectedIndex < 0)
                 return;
 
-            // Items.Clear in UpdateParticipantSlots raises this with -1 first, which also empties
-            // the grid for a block with no used slot.
+            // A block with no used slot selects nothing.
             if (this.cbParticipantSlot.SelectedIndex < 0)
                 return;
 
             // Set info
             int blockIndex = this.cbParticipantBlock.SelectedIndex;
             TournamentRegisterData data = Program.CurrentProgressData.CurLeague.RegisterData[blockIndex][this.ParticipantSlots[this.cbParticipantSlot.SelectedIndex]];
+
+            this.dgvLeagueParticipants.Rows.Clear();
 
             // Each registration holds four wrestler, control and costume slots, one row each.
             this.dgvLeagueParticipants.Rows.Add(4);
