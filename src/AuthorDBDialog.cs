@@ -24,11 +24,22 @@ namespace WorldSaveTool
         }
 
         /// <summary>
-        /// The author table is cleared and then rebuilt from the grid rows. Non-numeric text in the
-        /// first column makes Convert.ToUInt64 throw after the clear.
+        /// The author table is cleared and then rebuilt from the grid rows. Every Steam ID is
+        /// converted first, so non-numeric text shows a message and leaves the table as it was.
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            try
+            {
+                foreach (DataGridViewRow row in dgvAuthors.Rows)
+                    Convert.ToUInt64(row.Cells[0].Value);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(string.Format(Program.Resource_GetString("AddAuthorDialog_InvalidCast_Text"), ex.Message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             Program.AuthorDB.Authors.Clear();
             foreach (DataGridViewRow row in dgvAuthors.Rows)

@@ -93,8 +93,8 @@ namespace WorldSaveTool
         /// <summary>
         /// Titles are looked up by list position, which relies on LoadTitles adding them in the
         /// same order as Program.CurrentSaveData.Titles. Setting SelectedIndex in code does not
-        /// raise SelectionChangeCommitted, so filling the editors here never writes back to the
-        /// title.
+        /// raise SelectionChangeCommitted, so filling the combo boxes here never writes back to the
+        /// title; the champion boxes write back only the values just read.
         /// </summary>
         private void listBoxTitles_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -231,6 +231,39 @@ namespace WorldSaveTool
             }
 
             Program.CurrentSaveData.Titles[listBoxTitles.SelectedIndex].NumWrestlers = (TitleMatchWresNum)comboBoxParticipants.SelectedIndex;
+        }
+
+        private void nudChampControl_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (listBoxTitles.SelectedIndex < 0)
+            {
+                return;
+            }
+
+            int champ = Array.IndexOf(new[] { nudChampControl1, nudChampControl2, nudChampControl3, nudChampControl4 }, sender);
+            Program.CurrentSaveData.Titles[listBoxTitles.SelectedIndex].ControllerNum[champ] = (int)((NumericUpDown)sender).Value;
+        }
+
+        private void nudChampCos_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (listBoxTitles.SelectedIndex < 0)
+            {
+                return;
+            }
+
+            int champ = Array.IndexOf(new[] { nudChampCos1, nudChampCos2, nudChampCos3, nudChampCos4 }, sender);
+            Program.CurrentSaveData.Titles[listBoxTitles.SelectedIndex].CostumeNum[champ] = (int)((NumericUpDown)sender).Value;
+        }
+
+        private void cbChampSecond_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (listBoxTitles.SelectedIndex < 0)
+            {
+                return;
+            }
+
+            int champ = Array.IndexOf(new[] { cbChampSecond1, cbChampSecond2, cbChampSecond3, cbChampSecond4 }, sender);
+            Program.CurrentSaveData.Titles[listBoxTitles.SelectedIndex].IsSecond[champ] = ((CheckBox)sender).Checked;
         }
 
         private void buttonViewMatchOptions_Click(object sender, System.EventArgs e)
@@ -573,6 +606,7 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.cbChampSecond4, "cbChampSecond4");
             this.cbChampSecond4.Name = "cbChampSecond4";
+            this.cbChampSecond4.CheckedChanged += new System.EventHandler(this.cbChampSecond_CheckedChanged);
             this.cbChampSecond4.UseVisualStyleBackColor = true;
             // 
             // nudChampCos4
@@ -584,6 +618,7 @@ namespace WorldSaveTool
             0,
             0});
             this.nudChampCos4.Name = "nudChampCos4";
+            this.nudChampCos4.ValueChanged += new System.EventHandler(this.nudChampCos_ValueChanged);
             // 
             // nudChampControl4
             // 
@@ -594,6 +629,7 @@ namespace WorldSaveTool
             0,
             -2147483648});
             this.nudChampControl4.Name = "nudChampControl4";
+            this.nudChampControl4.ValueChanged += new System.EventHandler(this.nudChampControl_ValueChanged);
             // 
             // textBoxChampWres4
             // 
@@ -605,6 +641,7 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.cbChampSecond3, "cbChampSecond3");
             this.cbChampSecond3.Name = "cbChampSecond3";
+            this.cbChampSecond3.CheckedChanged += new System.EventHandler(this.cbChampSecond_CheckedChanged);
             this.cbChampSecond3.UseVisualStyleBackColor = true;
             // 
             // nudChampCos3
@@ -616,6 +653,7 @@ namespace WorldSaveTool
             0,
             0});
             this.nudChampCos3.Name = "nudChampCos3";
+            this.nudChampCos3.ValueChanged += new System.EventHandler(this.nudChampCos_ValueChanged);
             // 
             // nudChampControl3
             // 
@@ -626,6 +664,7 @@ namespace WorldSaveTool
             0,
             -2147483648});
             this.nudChampControl3.Name = "nudChampControl3";
+            this.nudChampControl3.ValueChanged += new System.EventHandler(this.nudChampControl_ValueChanged);
             // 
             // textBoxChampWres3
             // 
@@ -637,6 +676,7 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.cbChampSecond2, "cbChampSecond2");
             this.cbChampSecond2.Name = "cbChampSecond2";
+            this.cbChampSecond2.CheckedChanged += new System.EventHandler(this.cbChampSecond_CheckedChanged);
             this.cbChampSecond2.UseVisualStyleBackColor = true;
             // 
             // nudChampCos2
@@ -648,6 +688,7 @@ namespace WorldSaveTool
             0,
             0});
             this.nudChampCos2.Name = "nudChampCos2";
+            this.nudChampCos2.ValueChanged += new System.EventHandler(this.nudChampCos_ValueChanged);
             // 
             // nudChampControl2
             // 
@@ -658,6 +699,7 @@ namespace WorldSaveTool
             0,
             -2147483648});
             this.nudChampControl2.Name = "nudChampControl2";
+            this.nudChampControl2.ValueChanged += new System.EventHandler(this.nudChampControl_ValueChanged);
             // 
             // textBoxChampWres2
             // 
@@ -669,6 +711,7 @@ namespace WorldSaveTool
             // 
             resources.ApplyResources(this.cbChampSecond1, "cbChampSecond1");
             this.cbChampSecond1.Name = "cbChampSecond1";
+            this.cbChampSecond1.CheckedChanged += new System.EventHandler(this.cbChampSecond_CheckedChanged);
             this.cbChampSecond1.UseVisualStyleBackColor = true;
             // 
             // nudChampCos1
@@ -680,6 +723,7 @@ namespace WorldSaveTool
             0,
             0});
             this.nudChampCos1.Name = "nudChampCos1";
+            this.nudChampCos1.ValueChanged += new System.EventHandler(this.nudChampCos_ValueChanged);
             // 
             // nudChampControl1
             // 
@@ -690,6 +734,7 @@ namespace WorldSaveTool
             0,
             -2147483648});
             this.nudChampControl1.Name = "nudChampControl1";
+            this.nudChampControl1.ValueChanged += new System.EventHandler(this.nudChampControl_ValueChanged);
             // 
             // textBoxChampWres1
             // 

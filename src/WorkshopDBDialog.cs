@@ -58,8 +58,9 @@ namespace WorldSaveTool
         public void UpdateRowAuthorName(int rowNum)
         {
             // Cell values are ulong when loaded but can be text after an edit, so they are
-            // converted. A null value becomes 0.
-            ulong authorID = Convert.ToUInt64(dgvWorkshopItems.Rows[rowNum].Cells[1].Value);
+            // converted. A null value or non-numeric text becomes 0.
+            ulong authorID;
+            ulong.TryParse(Convert.ToString(dgvWorkshopItems.Rows[rowNum].Cells[1].Value), out authorID);
             dgvWorkshopItems.Rows[rowNum].Cells[2].Value = Program.AuthorDB.GetAuthorNameFromID(authorID);
         }
 
@@ -72,6 +73,21 @@ namespace WorldSaveTool
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            // Every ID is converted before the table is cleared, so non-numeric text leaves it whole.
+            try
+            {
+                foreach (DataGridViewRow r in dgvWorkshopItems.Rows)
+                {
+                    Convert.ToUInt64(r.Cells[0].Value);
+                    Convert.ToUInt64(r.Cells[1].Value);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(string.Format("A workshop item ID or author ID is not a valid number: {0}", ex.Message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             DialogResult = System.Windows.Forms.DialogResult.OK;
             
             // The grid fully replaces the table, so rows deleted in the grid drop out of it.

@@ -205,11 +205,15 @@ namespace WorldSaveTool.Tests
             SaveData save = LoadSample();
             int withHistory = save.Titles.FindIndex(t => t.TitleMatch_RecordData.Count > 0);
             int without = save.Titles.FindIndex(t => t.TitleMatch_RecordData.Count == 0);
+            bool second = !save.Titles[withHistory].IsSecond[3];
             using (TitleDialog dlg = new TitleDialog(withHistory))
             {
                 Type(dlg, "textBoxTitleName", "Renamed Belt");
                 Choose(dlg, "comboBoxWeightClass", 1);
                 Choose(dlg, "comboBoxMatchType", 6); // S1, offered because the sample is an S2 save
+                Get<NumericUpDown>(dlg, "nudChampControl1").Value = 2;
+                Get<NumericUpDown>(dlg, "nudChampCos2").Value = 3;
+                Get<CheckBox>(dlg, "cbChampSecond4").Checked = second;
                 int entries = 0;
                 string champion = null;
                 Handling<TitleHistoryDialog>(h =>
@@ -227,6 +231,7 @@ namespace WorldSaveTool.Tests
             Assert.Equal("Renamed Belt", back.TitleName);
             Assert.Equal(WeightClasses.Junior, back.WeightClass);
             Assert.Equal(TitleMatchType.S1, back.MatchType);
+            Assert.Equal(new object[] { 2, 3, second }, new object[] { back.ControllerNum[0], back.CostumeNum[1], back.IsSecond[3] });
         }
 
         [Fact]

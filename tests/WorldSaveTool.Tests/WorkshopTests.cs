@@ -121,6 +121,13 @@ namespace WorldSaveTool.Tests
                     {
                         Assert.Single(FillAndOK(new AddWorkshopItemDialog(), "textBoxItemID", input[0], "textBoxAuthorID", input[1]));
                     }
+                    DataGridView grid = Get<DataGridView>(db, "dgvWorkshopItems");
+                    grid.Rows.Add(990004UL, "abc", ""); // an author ID typed as text: the name shows unknown, and OK refuses and keeps the table
+                    db.UpdateRowAuthorName(1);
+                    Assert.Equal("(unknown author)", grid.Rows[1].Cells[2].Value);
+                    Assert.Single(Answering(DialogResult.OK, () => Click(db, "buttonOK_Click")));
+                    Assert.Equal(111UL, Program.AuthorDB.WorkshopItems[990003]);
+                    grid.Rows.RemoveAt(1);
                     Click(db, "buttonOK_Click");
                     Assert.Equal(new Dictionary<ulong, ulong> { { 990003, 111 } }, Program.AuthorDB.WorkshopItems);
                 }
@@ -137,6 +144,10 @@ namespace WorldSaveTool.Tests
                     DataGridView grid = Get<DataGridView>(dlg, "dgvAuthors");
                     grid.Rows.Add(444UL, "Dan = the man");
                     grid.Rows.Add(111UL, "Alice again"); // a duplicate ID row keeps the last name, not a half-emptied list
+                    grid.Rows.Add("abc", "Eve"); // a Steam ID typed as text is refused before the table is cleared
+                    Assert.Single(Answering(DialogResult.OK, () => Click(dlg, "buttonOK_Click")));
+                    Assert.Equal("Alice", Program.AuthorDB.Authors[111]);
+                    grid.Rows.RemoveAt(3);
                     Click(dlg, "buttonOK_Click");
                 }
                 Program.AuthorDB.WorkshopItems.Add(5, 444);
