@@ -78,8 +78,8 @@ namespace WorldSaveTool
             {
                 foreach (DataGridViewRow r in dgvWorkshopItems.Rows)
                 {
-                    Convert.ToUInt64(r.Cells[0].Value);
-                    Convert.ToUInt64(r.Cells[1].Value);
+                    if (Convert.ToUInt64(r.Cells[0].Value) != 0)
+                        Convert.ToUInt64(r.Cells[1].Value);
                 }
             }
             catch (Exception ex)
